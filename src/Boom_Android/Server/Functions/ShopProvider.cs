@@ -1,0 +1,11 @@
+using Boomlagoon.JSON;
+
+namespace Server.Functions
+{
+    public class ShopProvider
+    {
+        public ShopProvider()
+        {
+        }
+    }
+}
