@@ -1,0 +1,35 @@
+using System;
+using System.IO;
+using System.Reflection;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace Monsu.Tests
+{
+	// Starts each test from an empty save of its own, with the local server's singletons dropped,
+	// as a new start of the game would find them.
+	public static class Fresh
+	{
+		public static string Start()
+		{
+			string folder = Path.Combine(Path.GetTempPath(), "monsu-tests", Guid.NewGuid().ToString("N"));
+			Environment.SetEnvironmentVariable("MONSU_SAVE_DIR", folder);
+			Reload();
+			return folder;
+		}
+
+		// Drops every singleton so that the next use reads the save again.
+		public static void Reload()
+		{
+			foreach (Type type in typeof(Server.Functions.CardStorage).Assembly.GetTypes())
+			{
+				FieldInfo field = type.GetField("ms_this", BindingFlags.Static | BindingFlags.NonPublic);
+				if (field != null && type != typeof(Server.Functions.QQLocalConfigManager))
+				{
+					field.SetValue(null, null);
+				}
+			}
+		}
+	}
+}
