@@ -1,6 +1,6 @@
 namespace Boomlagoon.Localization
 {
-	public class ChineseTraditional : Language
+	public partial class ChineseTraditional : Language
 	{
 		public override string CardEvolveAskDesc(params object[] parameters)
 			{
