@@ -1,5 +1,6 @@
-// Stand-in for the Unity engine: Application, with the system language read from the machine's
-// language settings (LANGUAGE, LC_ALL, LC_MESSAGES, LANG, as POSIX orders them).
+// Stand-in for the Unity engine: Application, with the level asked for by LoadLevel, Quit, and the system
+// language read from the machine's language settings (LANGUAGE, LC_ALL, LC_MESSAGES, LANG, as POSIX orders
+// them).
 using System;
 
 namespace UnityEngine
@@ -16,6 +17,20 @@ namespace UnityEngine
 
 	public static class Application
 	{
+		// The level that the game last asked to load; nothing else is loaded (the host may build it).
+		public static string loadedLevelName { get; internal set; } = string.Empty;
+
+		public static void LoadLevel(string name)
+		{
+			loadedLevelName = name;
+		}
+
+		// Recorded for the host as Engine.QuitRequested.
+		public static void Quit()
+		{
+			Engine.QuitRequested = true;
+		}
+
 		public static SystemLanguage systemLanguage
 		{
 			get
