@@ -7,14 +7,15 @@ using Xunit;
 
 namespace Monsu.Tests
 {
-	// Starts each test from an empty save of its own, with the local server's singletons dropped,
-	// as a new start of the game would find them.
+	// Starts each test from an empty save and an empty scene of its own, with the local server's singletons
+	// dropped, as a new start of the game would find them.
 	public static class Fresh
 	{
 		public static string Start()
 		{
 			string folder = Path.Combine(Path.GetTempPath(), "monsu-tests", Guid.NewGuid().ToString("N"));
 			Environment.SetEnvironmentVariable("MONSU_SAVE_DIR", folder);
+			UnityEngine.Engine.Reset();
 			Reload();
 			return folder;
 		}
