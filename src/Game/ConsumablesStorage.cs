@@ -1,3 +1,5 @@
+using System.Collections.Generic;
+
 // The consumables that the player owns, on the client.
 public class ConsumablesStorage
 {
@@ -8,5 +10,25 @@ public class ConsumablesStorage
 		MagnetBoost,
 		MissionBoost,
 		PowerupBoost
+	}
+
+	private readonly Dictionary<ConsumableType, int> counts = new Dictionary<ConsumableType, int>();
+
+	public int GetConsumableCount(ConsumableType type)
+	{
+		int count;
+		return counts.TryGetValue(type, out count) ? count : 0;
+	}
+
+	public void SetConsumableCount(ConsumableType type, int count)
+	{
+		counts[type] = count;
+	}
+
+	// The server's id of a consumable, e.g. dashBoostConsumable for DashBoost.
+	public static string GetServerId(ConsumableType type)
+	{
+		string name = type.ToString();
+		return char.ToLowerInvariant(name[0]) + name.Substring(1) + "Consumable";
 	}
 }

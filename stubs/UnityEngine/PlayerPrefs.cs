@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.IO;
+using System.Text.Encodings.Web;
 using System.Text.Json;
 
 namespace UnityEngine
@@ -52,6 +53,17 @@ namespace UnityEngine
 			Save();
 		}
 
+		public static int GetInt(string key, int defaultValue = 0)
+		{
+			string value;
+			return Values.TryGetValue(key, out value) ? int.Parse(value) : defaultValue;
+		}
+
+		public static void SetInt(string key, int value)
+		{
+			SetString(key, value.ToString());
+		}
+
 		public static bool HasKey(string key)
 		{
 			return Values.ContainsKey(key);
@@ -66,7 +78,7 @@ namespace UnityEngine
 		public static void Save()
 		{
 			Directory.CreateDirectory(Path.GetDirectoryName(FilePath));
-			File.WriteAllText(FilePath, JsonSerializer.Serialize(Values));
+			File.WriteAllText(FilePath, JsonSerializer.Serialize(Values, new JsonSerializerOptions { Encoder = JavaScriptEncoder.UnsafeRelaxedJsonEscaping, WriteIndented = true }));
 		}
 	}
 }
