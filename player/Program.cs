@@ -5,7 +5,8 @@ using UnityEngine;
 namespace Monsu.Player
 {
 	// Does the engine's part: loads the main menu scene, steps its frames and reads commands, one a line:
-	// wait SECONDS, show, back, quit. It holds no game logic: what it prints is what the game computed.
+	// tap NAME, drag NAME DX DY, wait SECONDS, show, back, quit. It holds no game logic: what it prints is
+	// what the game computed.
 	public static class Program
 	{
 		public static void Main()
@@ -22,6 +23,12 @@ namespace Monsu.Player
 				}
 				switch (words[0])
 				{
+					case "tap":
+						Touch(words[1], 0, 0);
+						break;
+					case "drag":
+						Touch(words[1], float.Parse(words[2], CultureInfo.InvariantCulture), float.Parse(words[3], CultureInfo.InvariantCulture));
+						break;
 					case "wait":
 						Engine.Run(float.Parse(words[1], CultureInfo.InvariantCulture));
 						break;
@@ -45,7 +52,30 @@ namespace Monsu.Player
 			}
 		}
 
-		// The active objects of the scene, as a tree, with the texts they show.
+		// A finger down on the named object's place on the screen, moved by dx, dy pixels over a few frames, then up.
+		public static void Touch(string name, float dx, float dy)
+		{
+			GameObject target = GameObject.Find(name);
+			if (target == null)
+			{
+				Console.WriteLine("no active object named " + name);
+				return;
+			}
+			Vector2 start = Camera.main.WorldToScreenPoint(target.transform.position);
+			Input.SetTouches(new UnityEngine.Touch { fingerId = 0, position = start, phase = TouchPhase.Began });
+			Engine.Step();
+			const int moves = 5;
+			for (int i = 1; i <= moves && (dx != 0 || dy != 0); i++)
+			{
+				Vector2 step = new Vector2(dx / moves, dy / moves);
+				Input.SetTouches(new UnityEngine.Touch { fingerId = 0, position = start + step * i, deltaPosition = step, phase = TouchPhase.Moved });
+				Engine.Step();
+			}
+			Input.SetTouches(new UnityEngine.Touch { fingerId = 0, position = start + new Vector2(dx, dy), phase = TouchPhase.Ended });
+			Engine.Step();
+		}
+
+		// The active objects of the scene, as a tree, with their places and the texts they show.
 		private static void Show()
 		{
 			foreach (GameObject go in Engine.Objects)
@@ -60,7 +90,9 @@ namespace Monsu.Player
 		private static void Show(Transform transform, int depth)
 		{
 			TextMesh text = transform.GetComponent<TextMesh>();
-			Console.WriteLine(new string(' ', depth * 2) + transform.name + (text != null ? ": " + text.text : string.Empty));
+			Vector3 position = transform.position;
+			Console.WriteLine(new string(' ', depth * 2) + transform.name + string.Format(CultureInfo.InvariantCulture, " ({0:0.##}, {1:0.##})", position.x, position.y)
+				+ (text != null ? ": " + text.text : string.Empty));
 			foreach (Transform child in transform)
 			{
 				if (child.gameObject.activeSelf)

@@ -1,5 +1,7 @@
 using System;
+using System.Collections;
 using Boomlagoon.Localization;
+using UnityEngine;
 
 public static class UtilityFunctions
 {
@@ -31,5 +33,54 @@ public static class UtilityFunctions
 	public static bool IsNull(object o)
 	{
 		return o == null;
+	}
+
+	// Where the ray meets the plane through that point with that normal.
+	public static Vector3 GetPlaneRayIntersection(Vector3 planeNormal, Vector3 planePoint, Ray ray)
+	{
+		float enter;
+		new Plane(planeNormal, planePoint).Raycast(ray, out enter);
+		return ray.origin + ray.direction * enter;
+	}
+
+	public static void MakeTransformIdentity(Transform transform)
+	{
+		transform.localPosition = Vector3.zero;
+		transform.localRotation = Quaternion.identity;
+		transform.localScale = Vector3.one;
+	}
+
+	public static void CopyTransform(Transform from, Transform to)
+	{
+		to.position = from.position;
+		to.rotation = from.rotation;
+		to.localScale = from.localScale;
+	}
+
+	// Plays the clip, when there is one, through the scene's audio source.
+	public static void OptionalPlayAudio(AudioClip clip, bool loop = false, float volume = 1f)
+	{
+		AudioSource source = UnityEngine.Object.FindObjectOfType<AudioSource>();
+		if (clip == null || source == null)
+		{
+			return;
+		}
+		source.loop = loop;
+		source.PlayOneShot(clip, volume);
+	}
+
+	public static IEnumerator WaitforParticlesToFinish(ParticleSystem particles)
+	{
+		while (particles.isPlaying)
+		{
+			yield return null;
+		}
+	}
+
+	// Waits until the clip has that many seconds left to play.
+	public static IEnumerator WaitforAnimationToFinish(Animation animation, string clipName, float secondsBeforeEnd)
+	{
+		AnimationClip clip = animation.GetClip(clipName);
+		yield return new WaitForSeconds(Mathf.Max((clip == null ? 0 : clip.length) - secondsBeforeEnd, 0));
 	}
 }

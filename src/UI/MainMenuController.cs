@@ -1,15 +1,22 @@
 using System;
 using UnityEngine;
 
-// The main menu scene's controller: its views, the input blocker, and the purchases paid from the wallet.
+// The main menu scene's controller: its views and the buttons that switch to them, the input blocker, and
+// the purchases paid from the wallet.
 public class MainMenuController : SceneSingletonRequireExisting<MainMenuController>
 {
 	public ViewController viewController;
+	public BasicUIButton[] viewButtons;
 	public BasicInputReceiver disableInput;
 	public int firstView = 2;
 
 	protected void Start()
 	{
+		for (int i = 0; i < viewButtons.Length; i++)
+		{
+			int view = i;
+			viewButtons[i].InputReceiverClickedListeners += button => ShowView(view);
+		}
 		viewController.ShowView(firstView, true);
 		RaiseTutorialEvent("TE_MainMenuInit");
 	}

@@ -109,6 +109,8 @@ namespace UnityEngine
 
 	public sealed class AudioSource : Behaviour
 	{
+		public bool loop { get; set; }
+
 		public void PlayOneShot(AudioClip clip, float volumeScale = 1)
 		{
 		}

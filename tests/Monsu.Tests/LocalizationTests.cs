@@ -11,7 +11,7 @@ namespace Monsu.Tests
 		private static readonly string[] LocaleNames = { "LANGUAGE", "LC_ALL", "LC_MESSAGES", "LANG" };
 
 		// Runs read with the machine's language set by LANG alone, then puts the settings back.
-		private static T InLocale<T>(string lang, Func<T> read)
+		internal static T InLocale<T>(string lang, Func<T> read)
 		{
 			string[] saved = LocaleNames.Select(Environment.GetEnvironmentVariable).ToArray();
 			try

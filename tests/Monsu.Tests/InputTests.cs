@@ -1,0 +1,81 @@
+using System.Collections.Generic;
+using Monsu.Player;
+using UnityEngine;
+using Xunit;
+
+namespace Monsu.Tests
+{
+	public class InputTests
+	{
+		public InputTests()
+		{
+			Fresh.Start();
+			MainMenuScene.Load();
+			Engine.Step();
+		}
+
+		private class WorldTarget : WorldInputReceiver
+		{
+			public List<string> touches = new List<string>();
+
+			public override void OnStartClick(bool clickStarted, Vector2 position, Ray ray)
+			{
+				touches.Add("start");
+			}
+
+			public override void OnEndClick(bool hit, Vector2 position, Ray ray)
+			{
+				touches.Add("end " + hit);
+			}
+		}
+
+		[Fact]
+		public void ATapReachesTheButtonUnderItAndNotTheOneBeside()
+		{
+			List<string> clicked = new List<string>();
+			foreach (string name in new[] { "HeroButton", "CardsButton" })
+			{
+				GameObject.Find(name).GetComponent<BasicUIButton>().InputReceiverClickedListeners += button => clicked.Add(button.name);
+			}
+
+			Program.Touch("CardsButton", 0, 0);
+			Program.Touch("CardsButton", 300, 0);
+
+			Assert.Equal(new[] { "CardsButton" }, clicked);
+			Engine.Run(0.5f);
+			Assert.Equal("CardView", MainMenuController.Instance.viewController.CurrentActiveView.name);
+		}
+
+		[Fact]
+		public void TouchesNoButtonTakesGoToTheWorldAndTheOverridingReceiverTakesThem()
+		{
+			WorldTarget first = new GameObject("first").AddComponent<WorldTarget>();
+			WorldTarget overriding = new GameObject("overriding").AddComponent<WorldTarget>();
+			first.transform.position = new Vector3(0, 4.6f, 0);
+
+			Program.Touch("first", 0, 0);
+			Assert.Equal(new[] { "start", "end True" }, first.touches);
+			overriding.SetAsOverridingReceiver(true);
+			Program.Touch("first", 0, 0);
+
+			Assert.Equal(2, first.touches.Count);
+			Assert.Equal(new[] { "start", "end True" }, overriding.touches);
+		}
+
+		[Fact]
+		public void ASpringyListDraggedPastItsEdgeSpringsBackAndScrollsToItsPlace()
+		{
+			SpringyList list = GameObject.Find("MissionList").GetComponent<SpringyList>();
+			Engine.Step();
+
+			Program.Touch("MissionListDraggable", 0, -300);
+			Assert.True(list.transform.localPosition.y < -1);
+			Engine.Run(3);
+			Assert.Equal(0, list.transform.localPosition.y, 2);
+
+			list.StartCoroutine(list.ScrollTo(new Vector3(0, 1, 0), 0.5f));
+			Engine.Run(1);
+			Assert.Equal(1, list.transform.localPosition.y, 2);
+		}
+	}
+}
