@@ -26,7 +26,7 @@ namespace Monsu.Player
 			menu.SetActive(false);
 			MainMenuController controller = menu.AddComponent<MainMenuController>();
 			controller.viewController = menu.AddComponent<ViewController>();
-			controller.viewController.views = new SwitchableView[] { View(menu, "HeroView"), View(menu, "CardView"), MissionMap(menu, touchInput) };
+			controller.viewController.views = new SwitchableView[] { View(menu, "HeroView"), CardViewScene.Build(menu, touchInput), MissionMap(menu, touchInput) };
 			controller.viewButtons = new BasicUIButton[]
 			{
 				Button(menu, "HeroButton", new Vector3(-2, -4.5f, 0), touchInput),
@@ -38,7 +38,7 @@ namespace Monsu.Player
 			return menu;
 		}
 
-		private static GameObject Child(GameObject parent, string name, Vector3 localPosition)
+		public static GameObject Child(GameObject parent, string name, Vector3 localPosition)
 		{
 			GameObject child = new GameObject(name);
 			child.transform.parent = parent.transform;

@@ -7,9 +7,10 @@ public class CardManager
 {
 	private readonly Dictionary<string, int> cardCounts = new Dictionary<string, int>();
 
+	// The cards of the collection that the player owns; heroes (ids of more than two digits) are not among them.
 	public int GetOwnedCardsCount()
 	{
-		return cardCounts.Count(c => c.Value > 0);
+		return cardCounts.Count(c => c.Value > 0 && c.Key.Length <= 2);
 	}
 
 	public int GetCardCount(string id)

@@ -55,6 +55,23 @@ namespace Boomlagoon.Monsu.GameClient
 			Answer(answer, () => callback(upgraded));
 		}
 
+		// Gives the materials' cards to the card, as sacrifice experience; true when the server took them.
+		public void SacrificeCard(string cardId, IEnumerable<string> materials, Action<bool> callback)
+		{
+			JSONObject request = new JSONObject();
+			request.Add("cardId", cardId);
+			JSONArray sacrificed = new JSONArray();
+			foreach (string material in materials)
+			{
+				sacrificed.Add(material);
+			}
+			request.Add("sacrificedCardIds", sacrificed);
+			string before = CardStorage.Instance.GenerateJsonArray().ToString();
+			JSONObject answer = JSONObject.Parse(CardStorage.Instance.OnCardSacrifice(request));
+			bool taken = answer.GetArray("cards").ToString() != before;
+			Answer(answer, () => callback(taken));
+		}
+
 		public void TutorialUpgrade(string cardId)
 		{
 			UpgradeCard(0, 0, cardId, upgraded => { });

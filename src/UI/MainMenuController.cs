@@ -29,7 +29,7 @@ public class MainMenuController : SceneSingletonRequireExisting<MainMenuControll
 	// Tutorial sequences wait for these events.
 	public void RaiseTutorialEvent(string eventName)
 	{
-		Debug.Log("Event: " + eventName);
+		CustomSequenceManager.Instance.CustomSequenceEventOccurred(eventName);
 	}
 
 	// Pays the price from the wallet when it holds enough, then calls pay with the coins, gems and honor paid.

@@ -3,7 +3,6 @@ using UnityEngine;
 using System.Collections;
 using Boomlagoon.Monsu.Analytics;
 using System.Collections.Generic;
-using Boomlagoon.ExceptionHandling;
 
 public class CardView : SwitchableView
 {
