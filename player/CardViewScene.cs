@@ -80,10 +80,13 @@ namespace Monsu.Player
 
 			GameObject shopButton = MainMenuScene.Child(viewObject, "CardShopButton", new Vector3(-2.5f, 4.5f, 0));
 			view.cardShopButton = shopButton.AddComponent<CardShopButton>();
+			shopButton.AddComponent<BoundingBox>().size = new Vector3(1.2f, 0.8f, 1);
+			shopButton.AddComponent<BasicUIButton>().inputParent = input;
 			view.cardShopButton.missingCardClickedParticles = new[] { Particles(shopButton, "MissingCardParticles") };
 			view.cardShop = Dialog<CardShop>(viewObject, "CardShop");
 			view.cardShop.packPrice = MainMenuScene.Child(view.cardShop.gameObject, "CardShopPrice", Vector3.zero).AddComponent<CardShopPrice>();
-			view.cardShop.packPrice.priceText = Text(view.cardShop.packPrice.gameObject, "PriceText", Vector3.zero, null);
+			view.cardShop.packPrice.priceText = Text(view.cardShop.packPrice.gameObject, "PriceText", Vector3.zero, new Vector3(1.5f, 0.5f, 1));
+			DetailsButton(view.cardShop.gameObject, "PackBuyButton", new Vector3(0, -1, 0));
 			view.offerButton = Dialog<OpenOfferBundleDialog>(viewObject, "OfferBundleButton");
 			view.showCardDetailsAudio = new AudioClip { name = "show_card_details" };
 			return view;
@@ -245,7 +248,7 @@ namespace Monsu.Player
 			return details;
 		}
 
-		private static BasicUIButton DetailsButton(GameObject parent, string name, Vector3 localPosition)
+		public static BasicUIButton DetailsButton(GameObject parent, string name, Vector3 localPosition)
 		{
 			GameObject button = MainMenuScene.Child(parent, name, localPosition);
 			button.AddComponent<BoundingBox>().size = new Vector3(1.8f, 0.8f, 1);

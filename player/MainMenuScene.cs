@@ -26,7 +26,9 @@ namespace Monsu.Player
 			menu.SetActive(false);
 			MainMenuController controller = menu.AddComponent<MainMenuController>();
 			controller.viewController = menu.AddComponent<ViewController>();
-			controller.viewController.views = new SwitchableView[] { View(menu, "HeroView"), CardViewScene.Build(menu, touchInput), MissionMap(menu, touchInput) };
+			CardView cardView = CardViewScene.Build(menu, touchInput);
+			MissionMap map = MissionMap(menu, touchInput);
+			controller.viewController.views = new SwitchableView[] { View<HeroView>(menu, "HeroView"), cardView, map };
 			controller.viewButtons = new BasicUIButton[]
 			{
 				Button(menu, "HeroButton", new Vector3(-2, -4.5f, 0), touchInput),
@@ -34,6 +36,7 @@ namespace Monsu.Player
 				Button(menu, "MissionsButton", new Vector3(2, -4.5f, 0), touchInput)
 			};
 			controller.disableInput = Child(menu, "DisableInput", Vector3.zero).AddComponent<BasicInputReceiver>();
+			TutorialScene.Build(menu, controller, cardView, map, touchInput);
 			menu.SetActive(true);
 			return menu;
 		}
@@ -46,39 +49,61 @@ namespace Monsu.Player
 			return child;
 		}
 
-		private static T Box<T>(GameObject parent, string name, Vector3 localPosition, Vector3 size) where T : Component
+		public static T Box<T>(GameObject parent, string name, Vector3 localPosition, Vector3 size) where T : Component
 		{
 			GameObject child = Child(parent, name, localPosition);
 			child.AddComponent<BoundingBox>().size = size;
 			return child.AddComponent<T>();
 		}
 
-		private static BasicUIButton Button(GameObject parent, string name, Vector3 localPosition, BasicInput input)
+		public static BasicUIButton Button(GameObject parent, string name, Vector3 localPosition, BasicInput input)
 		{
 			BasicUIButton button = Box<BasicUIButton>(parent, name, localPosition, new Vector3(1.8f, 0.8f, 1));
 			button.inputParent = input;
 			return button;
 		}
 
-		private static SwitchableView View(GameObject parent, string name)
+		private static T View<T>(GameObject parent, string name) where T : SwitchableView
 		{
 			GameObject view = Child(parent, name, Vector3.zero);
 			view.SetActive(false);
-			return view.AddComponent<SwitchableView>();
+			return view.AddComponent<T>();
 		}
 
-		// The mission map: its title, and the list of missions that scrolls up and down.
-		private static SwitchableView MissionMap(GameObject parent, BasicInput input)
+		// The mission map: its title, the list of missions that scrolls up and down, the play button and the
+		// consumables of the loadout.
+		private static MissionMap MissionMap(GameObject parent, BasicInput input)
 		{
-			SwitchableView view = View(parent, "MissionMap");
+			MissionMap view = View<MissionMap>(parent, "MissionMap");
 			ScalableText title = Box<ScalableText>(view.gameObject, "Title", new Vector3(0, 4, 0), new Vector3(4, 0.8f, 1));
 			title.textMesh = title.gameObject.AddComponent<TextMesh>();
 			title.gameObject.AddComponent<LocalizedText>().identifier = "MissionNow";
 
 			SpringyList list = Child(view.gameObject, "MissionList", Vector3.zero).AddComponent<SpringyList>();
-			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(list.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 7, 1));
+			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(list.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 6.5f, 1));
 			draggable.inputParent = input;
 			list.draggableObjects = new SpringyListDraggableObject[] { draggable };
+			view.missionEntries = new Component[MissionManager.RegularMissionCount + 5];
+			for (int i = 0; i < view.missionEntries.Length; i++)
+			{
+				view.missionEntries[i] = Child(list.gameObject, "Mission" + (i + 1), new Vector3(i % 2 == 0 ? -1 : 1, i - 3, 0)).transform;
+			}
+			view.playButton = Button(view.gameObject, "PlayButton", new Vector3(0, -3.7f, -0.5f), input);
+
+			ConsumablesDialog consumables = Child(view.gameObject, "Consumables", new Vector3(0, 3, -0.5f)).AddComponent<ConsumablesDialog>();
+			consumables.consumableButtons = new LockableToggleButton[5];
+			for (int i = 0; i < 5; i++)
+			{
+				LockableToggleButton button = Box<LockableToggleButton>(consumables.gameObject, ((ConsumablesStorage.ConsumableType)i) + "Button", new Vector3(i * 1.2f - 2.4f, 0, 0), new Vector3(1, 0.6f, 1));
+				button.inputParent = input;
+				button.lockVisual = Child(button.gameObject, "Lock", Vector3.zero);
+				consumables.consumableButtons[i] = button;
+			}
+			consumables.buyDialog = Child(view.gameObject, "ConsumableBuyDialog", new Vector3(0, 0, -1)).AddComponent<ConsumableBuyDialog>();
+			consumables.buyDialog.gameObject.SetActive(false);
+			consumables.buyDialog.costText = CardViewScene.Text(consumables.buyDialog.gameObject, "Cost", new Vector3(0, 0.5f, 0), new Vector3(2, 0.5f, 1));
+			consumables.buyDialog.buyButton = Box<ShopBuyButton>(consumables.buyDialog.gameObject, "ConsumableBuyButton", new Vector3(0, -0.5f, 0), new Vector3(1.8f, 0.8f, 1));
+			consumables.buyDialog.buyButton.inputParent = input;
 			return view;
 		}
 	}

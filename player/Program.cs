@@ -5,8 +5,9 @@ using UnityEngine;
 namespace Monsu.Player
 {
 	// Does the engine's part: loads the main menu scene, steps its frames and reads commands, one a line:
-	// tap NAME, drag NAME DX DY, wait SECONDS, show, back, quit. It holds no game logic: what it prints is
-	// what the game computed.
+	// tap NAME, drag NAME DX DY, wait SECONDS, show, back, event NAME (a tutorial event that a scene outside
+	// this project raises, such as TE_RunEnded), quit. It holds no game logic: what it prints is what the
+	// game computed.
 	public static class Program
 	{
 		public static void Main()
@@ -34,6 +35,10 @@ namespace Monsu.Player
 						break;
 					case "show":
 						Show();
+						break;
+					case "event":
+						MainMenuController.Instance.RaiseTutorialEvent(words[1]);
+						Engine.Step();
 						break;
 					case "back":
 						BackButtonManager.Instance.BackButtonPressed();
@@ -84,6 +89,21 @@ namespace Monsu.Player
 				{
 					Show(go.transform, 0);
 				}
+			}
+			TutorialLayerUI tutorial = MainMenuController.Instance.tutorialLayer;
+			if (tutorial.gameObject.activeInHierarchy && tutorial.PointedReceiver != null)
+			{
+				Console.WriteLine("tutorial points at " + tutorial.PointedReceiver.name);
+			}
+			if (tutorial.gameObject.activeInHierarchy && tutorial.SwipeCard != null)
+			{
+				Vector3 from = Camera.main.WorldToScreenPoint(tutorial.SwipeCard.position);
+				Vector3 to = Camera.main.WorldToScreenPoint(tutorial.SwipeTarget.transform.position);
+				Console.WriteLine(string.Format(CultureInfo.InvariantCulture, "tutorial swipes {0} by {1:0} {2:0}", tutorial.SwipeCard.name, to.x - from.x, to.y - from.y));
+			}
+			if (!string.IsNullOrEmpty(Application.loadedLevelName))
+			{
+				Console.WriteLine("level loaded: " + Application.loadedLevelName);
 			}
 		}
 

@@ -1,4 +1,5 @@
 using System.Collections.Generic;
+using UnityEngine;
 
 // The consumables that the player owns, on the client.
 public class ConsumablesStorage
@@ -18,6 +19,17 @@ public class ConsumablesStorage
 	{
 		int count;
 		return counts.TryGetValue(type, out count) ? count : 0;
+	}
+
+	// Whether the player has seen the consumable unlocked; kept in PlayerPrefs.
+	public bool IsConsumableSequenceShown(ConsumableType type)
+	{
+		return PlayerPrefs.GetInt("consumableSequenceShown_" + type, 0) == 1;
+	}
+
+	public void SetConsumableSequenceShown(ConsumableType type)
+	{
+		PlayerPrefs.SetInt("consumableSequenceShown_" + type, 1);
 	}
 
 	public void SetConsumableCount(ConsumableType type, int count)

@@ -11,7 +11,7 @@ public class CustomSequenceManager : Singleton<CustomSequenceManager>
 
 	private readonly List<CustomSequence> sequences = new List<CustomSequence>();
 
-	internal CustomSequence ActiveSequence { get; private set; }
+	public CustomSequence ActiveSequence { get; private set; }
 
 	// The Id of the sequence that stopped running last.
 	public string PreviousActiveSequence { get; private set; }

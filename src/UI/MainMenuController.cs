@@ -1,13 +1,14 @@
 using System;
 using UnityEngine;
 
-// The main menu scene's controller: its views and the buttons that switch to them, the input blocker, and
-// the purchases paid from the wallet.
+// The main menu scene's controller: its views and the buttons that switch to them, the input blocker, the
+// tutorial layer, and the purchases paid from the wallet.
 public class MainMenuController : SceneSingletonRequireExisting<MainMenuController>
 {
 	public ViewController viewController;
 	public BasicUIButton[] viewButtons;
 	public BasicInputReceiver disableInput;
+	public TutorialLayerUI tutorialLayer;
 	public int firstView = 2;
 
 	protected void Start()

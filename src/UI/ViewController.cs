@@ -18,8 +18,13 @@ public class ViewController : MonoBehaviour
 		get { return !switching && dialogs.Count == 0; }
 	}
 
+	// Closes the dialogs over the current view, then switches.
 	public void ShowView(int index, bool instant = false)
 	{
+		while (dialogs.Count > 0)
+		{
+			PopDialog();
+		}
 		StartCoroutine(SwitchTo(views[index], instant));
 	}
 

@@ -74,6 +74,7 @@ public class LegendaryAndUltimateUpgradeDialog : EvolvableCardDialog
 				entries[material.Index] = entry;
 			}
 		}
+		MainMenuController.Instance.RaiseTutorialEvent("TE_EnteredEvolveCardUpgradeDialog");
 	}
 
 	public CardUIEntry GetEntryWithIndex(int index)

@@ -41,12 +41,13 @@ public class CardsAcquiredToCollectionSequence : MonoBehaviour
 	}
 }
 
-// A card pack opened: its cards turn up one by one; the callbacks say when all are visible and when it is done.
+// A card pack opened: its cards turn up one by one; the callbacks say when all are visible and, once the
+// continue button is clicked, when it is done.
 public class NewCardsSequence : MonoBehaviour
 {
 	public CardPrefabsList cardPrefabList;
+	public BasicUIButton continueButton;
 	public float cardInterval = 0.5f;
-	public float showTime = 1.5f;
 
 	private readonly List<GameObject> shownCards = new List<GameObject>();
 
@@ -69,8 +70,15 @@ public class NewCardsSequence : MonoBehaviour
 			shownCards.Add(card.gameObject);
 			yield return new WaitForSeconds(cardInterval);
 		}
+		bool continued = false;
+		BasicInputReceiver.InputReceiverClicked clicked = button => continued = true;
+		continueButton.InputReceiverClickedListeners += clicked;
 		allCardsVisible();
-		yield return new WaitForSeconds(showTime);
+		while (!continued)
+		{
+			yield return null;
+		}
+		continueButton.InputReceiverClickedListeners -= clicked;
 		foreach (GameObject card in shownCards)
 		{
 			Destroy(card);

@@ -10,7 +10,8 @@ public class CardView : SwitchableView
 	public enum CardViewLayout
 	{
 		List,
-		Matrix
+		Matrix,
+		Carousel = List, Circle = List
 	}
 
 	public delegate void CardLayoutChanged();
@@ -102,6 +103,7 @@ public class CardView : SwitchableView
 		Singleton<GameState>.Instance.needReinitializeCardView = false;
 		if(cardShopButton != null)
 		{
+			cardShopButton.GetComponent<BasicUIButton>().InputReceiverClickedListeners += PushCardShopDialog;
 		}
 	}
 

@@ -169,7 +169,7 @@ public class TutorialSequenceBuyCards : CustomSequence
         
         yield return null;
 
-        cardView.SetActiveLayout(cardView.ActiveLayout == CardView.CardViewLayout.Circle ? CardView.CardViewLayout.List : CardView.CardViewLayout.Circle);
+        cardView.SetActiveLayout(cardView.ActiveLayout == CardView.CardViewLayout.Matrix ? CardView.CardViewLayout.List : CardView.CardViewLayout.Matrix);
         
         Deactive();
     }
