@@ -1,5 +1,6 @@
 using System;
 using System.Globalization;
+using System.Linq;
 using UnityEngine;
 
 namespace Monsu.Player
@@ -37,8 +38,7 @@ namespace Monsu.Player
 						Show();
 						break;
 					case "event":
-						MainMenuController.Instance.RaiseTutorialEvent(words[1]);
-						Engine.Step();
+						OutsideEvent(words[1]);
 						break;
 					case "back":
 						BackButtonManager.Instance.BackButtonPressed();
@@ -57,16 +57,22 @@ namespace Monsu.Player
 			}
 		}
 
-		// A finger down on the named object's place on the screen, moved by dx, dy pixels over a few frames, then up.
+		// A finger down on the named object's place on the screen (the one nearest the camera, when several
+		// active objects have that name), moved by dx, dy pixels over a few frames, then up.
 		public static void Touch(string name, float dx, float dy)
 		{
-			GameObject target = GameObject.Find(name);
+			GameObject target = Engine.Objects.Where(o => o.name == name && o.activeInHierarchy).OrderBy(o => o.transform.position.z).FirstOrDefault();
 			if (target == null)
 			{
 				Console.WriteLine("no active object named " + name);
 				return;
 			}
-			Vector2 start = Camera.main.WorldToScreenPoint(target.transform.position);
+			TouchAt(target.transform.position, dx, dy);
+		}
+
+		public static void TouchAt(Vector3 place, float dx, float dy)
+		{
+			Vector2 start = Camera.main.WorldToScreenPoint(place);
 			Input.SetTouches(new UnityEngine.Touch { fingerId = 0, position = start, phase = TouchPhase.Began });
 			Engine.Step();
 			const int moves = 5;
@@ -77,6 +83,16 @@ namespace Monsu.Player
 				Engine.Step();
 			}
 			Input.SetTouches(new UnityEngine.Touch { fingerId = 0, position = start + new Vector2(dx, dy), phase = TouchPhase.Ended });
+			Engine.Step();
+		}
+
+		// A tutorial event of a scene outside this project: the score screen raises its events as it appears
+		// over the main menu, the running scene raises TE_RunEnded before it.
+		public static void OutsideEvent(string eventName)
+		{
+			MainMenuController.Instance.RaiseTutorialEvent(eventName);
+			Engine.Step();
+			MainMenuController.Instance.transform.Find("ScoreScreen").gameObject.SetActive(true);
 			Engine.Step();
 		}
 

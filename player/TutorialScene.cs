@@ -16,6 +16,7 @@ namespace Monsu.Player
 			cardOpening.continueButton = MainMenuScene.Button(cardOpening.gameObject, "CardOpenContinueButton", new Vector3(0, -2, 0), input);
 
 			GameObject score = MainMenuScene.Child(menu, "ScoreScreen", new Vector3(0, 0, 1));
+			score.SetActive(false);
 			EvolvableCardOffer evolveReminder = MainMenuScene.Child(score, "EvolveReminder", new Vector3(0, 2, 0)).AddComponent<EvolvableCardOffer>();
 			evolveReminder.gameObject.SetActive(false);
 			ScoreScreenUpgradeView resultScreen = score.AddComponent<ScoreScreenUpgradeView>();

@@ -42,17 +42,17 @@ namespace Monsu.Tests
 				}
 				if (layer.PointedReceiver != null)
 				{
-					Program.Touch(layer.PointedReceiver.name, 0, 0);
+					Program.TouchAt(layer.PointedReceiver.transform.position, 0, 0);
 				}
 				else if (layer.SwipeCard != null)
 				{
 					Vector3 from = Camera.main.WorldToScreenPoint(layer.SwipeCard.position);
 					Vector3 to = Camera.main.WorldToScreenPoint(layer.SwipeTarget.transform.position);
-					Program.Touch(layer.SwipeCard.name, to.x - from.x, to.y - from.y);
+					Program.TouchAt(layer.SwipeCard.position, to.x - from.x, to.y - from.y);
 				}
 				else
 				{
-					Program.Touch("TutorialLayer", 0, 0);
+					Program.TouchAt(layer.transform.position, 0, 0);
 				}
 				Engine.Run(1);
 			}
@@ -98,6 +98,140 @@ namespace Monsu.Tests
 			Assert.Empty(GameController.Instance.isNew);
 			Assert.Equal(CardView.CardViewLayout.Matrix, view.ActiveLayout);
 			Assert.True(Done<TutorialSequenceBuyCards>());
+		}
+
+		[Fact]
+		public void UpgradeCardGivesAFreeUpgradeThroughTheServer()
+		{
+			Start(typeof(TutorialSequenceBuyCards).ToString(), "1:2", "customEventCount_TE_TrackedRunCount", "2");
+			int coins = GameState.Instance.Wallet.GetBalance(Wallet.Currency.COINS);
+
+			Program.Touch("CardsButton", 0, 0);
+			Follow();
+
+			Assert.Equal(3, GameState.Instance.GetCardLevel("1"));
+			Assert.Equal(3, ServerLevel("1"));
+			Assert.Equal(coins, GameState.Instance.Wallet.GetBalance(Wallet.Currency.COINS));
+			Assert.True(Done<TutorialSequenceUpgradeCard>());
+		}
+
+		[Fact]
+		public void ConsumablesUnlocksTheDashAndTheServerGivesItFree()
+		{
+			Start(typeof(TutorialSequenceBuyCards).ToString(), "1:1", "weeklyMissionIndex", "5");
+
+			Follow();
+
+			Assert.True(GameState.Instance.Consumables.GetConsumableCount(ConsumablesStorage.ConsumableType.DashBoost) > 0);
+			Assert.Contains("\"consumableId\":\"dashBoostConsumable\"", ConsumableStorage.Instance.GenerateJsonArray().ToString());
+			Assert.True(GameState.Instance.Consumables.IsConsumableSequenceShown(ConsumablesStorage.ConsumableType.DashBoost));
+			Assert.False(GameState.Instance.Consumables.IsConsumableSequenceShown(ConsumablesStorage.ConsumableType.CardBoost));
+			Assert.True(Done<TutorialSequenceConsumables>());
+		}
+
+		[Fact]
+		public void UpgradeResultUpgradesAnEquippedCardFromTheScoreScreen()
+		{
+			Start(typeof(TutorialSequenceBuyCards).ToString(), "1:2", "customEventCount_TE_TrackedRunCount", "2", "customSequenceDone_TutorialSequenceUpgradeCard", "1");
+			GameController.Instance.SelectCard(CardDefinitions.GetDefinitionForCardId("1"));
+
+			Program.OutsideEvent("TE_EnteredSecondResultScreen");
+			Follow();
+
+			Assert.Equal(3, ServerLevel("1"));
+			Assert.Equal(3, GameState.Instance.GetCardLevel("1"));
+			Assert.True(Done<TutorialSequenceUpgradeResult>());
+		}
+
+		private const string TenCards = "1:1 2:1 3:1 4:1 5:5 6:1 7:1 8:1 9:1 10:1 14:5 17:5";
+
+		[Fact]
+		public void IntroduceEvolveOpensASlotThroughTheServerAndShowsItsEvolveDialog()
+		{
+			Start(typeof(TutorialSequenceBuyCards).ToString(), TenCards);
+			CardView view = (CardView)MainMenuController.Instance.viewController.views[1];
+
+			Program.Touch("CardsButton", 0, 0);
+			Follow();
+
+			Assert.Equal(0, ServerLevel("41"));
+			Assert.True(GameState.Instance.CardSlotManager.IsSlotOpenedForCard("41"));
+			Assert.True(GameState.Instance.CardSlotManager.AreCardSlotsVisibleToPlayer());
+			Assert.Equal("41", view.cardEvolveDialog.Card.ID);
+			Assert.True(Done<TutorialSequenceIntroduceEvolve>());
+			Assert.True(Done<TutorialSequenceEvolvePossible>());
+		}
+
+		[Fact]
+		public void EvolvePossibleShowsTheEvolveDialogFromTheScoreScreen()
+		{
+			Start(typeof(TutorialSequenceIntroduceEvolve).ToString(), "5:5 17:5 14:5 41:0");
+			CardView view = (CardView)MainMenuController.Instance.viewController.views[1];
+
+			Program.OutsideEvent("TE_EnteredSecondResultScreen");
+			Follow();
+
+			Assert.Equal(view, MainMenuController.Instance.viewController.CurrentActiveView);
+			Assert.True(view.cardEvolveDialog.gameObject.activeSelf);
+			Assert.Equal("41", view.cardEvolveDialog.Card.ID);
+			Assert.True(Done<TutorialSequenceEvolvePossible>());
+		}
+
+		[Fact]
+		public void UpgradeEvolveCardSacrificesTheSwipedCardThroughTheServer()
+		{
+			Start(typeof(TutorialSequenceIntroduceEvolve).ToString(), "42:1 22:2", "cardSlotsVisible", "1");
+			CardView view = (CardView)MainMenuController.Instance.viewController.views[1];
+			Program.Touch("CardsButton", 0, 0);
+			Engine.Run(1);
+
+			view.ShowEvolveOrUpgradeViewForCard((EvolvableCardDefinition)CardDefinitions.GetDefinitionForCardId("42"));
+			Follow();
+
+			Assert.Equal(1, ServerLevel("22"));
+			Assert.Contains("\"id\":\"42\",\"amount\":1,\"unlocked\":true,\"upgradeProgress\":2", CardStorage.Instance.GenerateJsonArray().ToString());
+			Assert.True(Done<TutorialSequenceUpgradeEvolveCard>());
+		}
+
+		[Fact]
+		public void FirstBonusMissionBeginPointsAtTheBonusMissionAndPlaysIt()
+		{
+			Start(typeof(TutorialSequenceBuyCards).ToString(), "1:1", "weeklyMissionIndex", "10", "customSequenceDone_TutorialSequenceConsumables", "1");
+
+			Program.Touch("HeroButton", 0, 0);
+			Engine.Run(1);
+			MissionMap map = (MissionMap)MainMenuController.Instance.viewController.views[2];
+			Assert.Equal("Mission11", map.GetCurrentActiveEntry().name);
+			Assert.Equal(map.GetCurrentActiveEntry().transform.position, MainMenuController.Instance.tutorialLayer.arrow.transform.position);
+			Follow();
+
+			Assert.True(Done<TutorialSequenceFirstBonusMissionBegin>());
+			Assert.Equal(GameController.RunningSceneName, Application.loadedLevelName);
+		}
+
+		[Fact]
+		public void FirstBonusMissionCompletedWaitsForTheClaim()
+		{
+			Start(typeof(TutorialSequenceFirstBonusMissionBegin).ToString(), "1:1", "weeklyMissionIndex", "11", "missionCompletedLastRun", "1",
+				"customSequenceDone_TutorialSequenceConsumables", "1");
+
+			Program.OutsideEvent("TE_RunEnded");
+			Assert.Equal(typeof(TutorialSequenceFirstBonusMissionCompleted).ToString(), CustomSequenceManager.Instance.ActiveSequence.Id);
+			Follow();
+
+			Assert.True(Done<TutorialSequenceFirstBonusMissionCompleted>());
+		}
+
+		[Fact]
+		public void WeeklyMissionStartPointsAtTheMissionAndLeavesForTheRun()
+		{
+			Start(typeof(FirstRunDoneResultSequence).ToString(), "1:1");
+
+			Assert.Equal(typeof(WeeklyMissionTutorialStart).ToString(), CustomSequenceManager.Instance.ActiveSequence.Id);
+			Follow();
+
+			Assert.Equal(GameController.RunningSceneName, Application.loadedLevelName);
+			Assert.Equal("MissionMap", MainMenuController.Instance.viewController.CurrentActiveView.name);
 		}
 	}
 }
