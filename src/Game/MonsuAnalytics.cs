@@ -9,11 +9,6 @@ namespace Boomlagoon.Monsu.Analytics
 	{
 		private readonly List<string> events = new List<string>();
 
-		public IList<string> Events
-		{
-			get { return events.AsReadOnly(); }
-		}
-
 		private void Track(string name, params object[] values)
 		{
 			string analyticsEvent = name + (values.Length == 0 ? string.Empty : " " + string.Join(", ", values));

@@ -102,11 +102,8 @@ public class PurchaseParticleLogic : MonoBehaviour
 {
 	public ParticleSystem purchaseParticles;
 
-	public PurchaseType LastPurchase { get; private set; }
-
 	public void PlayParticlesForType(PurchaseType type)
 	{
-		LastPurchase = type;
 		purchaseParticles.Play();
 	}
 }
