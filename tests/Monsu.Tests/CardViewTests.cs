@@ -17,8 +17,7 @@ namespace Monsu.Tests
 		private static CardView Open(string cards, int coins = 5000, string hero = "", bool slotsVisible = false)
 		{
 			PlayerPrefs.SetString("gameStateServer", "{\"coins\":" + coins + ",\"gems\":80,\"hearts\":5,\"equippedHero\":\"" + hero + "\"}");
-			PlayerPrefs.SetString("cardStateServer", "[" + string.Join(",", cards.Split(' ').Select(c => c.Split(':'))
-				.Select(c => "{\"id\":\"" + c[0] + "\",\"amount\":" + c[1] + ",\"unlocked\":true,\"upgradeProgress\":0}")) + "]");
+			Fresh.SaveCards(cards);
 			PlayerPrefs.SetInt("cardSlotsVisible", slotsVisible ? 1 : 0);
 			Fresh.Reload();
 			MainMenuScene.Load();

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using Xunit;
 
@@ -18,6 +19,13 @@ namespace Monsu.Tests
 			UnityEngine.Engine.Reset();
 			Reload();
 			return folder;
+		}
+
+		// Saves the server's cards as "id:level id:level ...".
+		public static void SaveCards(string cards)
+		{
+			UnityEngine.PlayerPrefs.SetString("cardStateServer", "[" + string.Join(",", cards.Split(' ').Select(c => c.Split(':'))
+				.Select(c => "{\"id\":\"" + c[0] + "\",\"amount\":" + c[1] + ",\"unlocked\":true,\"upgradeProgress\":0}")) + "]");
 		}
 
 		// Drops every singleton so that the next use reads the save again.

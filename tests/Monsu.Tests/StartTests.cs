@@ -18,7 +18,7 @@ namespace Monsu.Tests
 		private static void PrepareSave(int coins)
 		{
 			PlayerPrefs.SetString("gameStateServer", "{\"coins\":" + coins + ",\"gems\":56,\"hearts\":3,\"equippedHero\":\"1004\"}");
-			PlayerPrefs.SetString("cardStateServer", "[{\"id\":\"1\",\"amount\":3,\"unlocked\":true,\"upgradeProgress\":0},{\"id\":\"41\",\"amount\":0,\"unlocked\":true,\"upgradeProgress\":0}]");
+			Fresh.SaveCards("1:3 41:0");
 			PlayerPrefs.SetString("ownedConsumablesServer", "[{\"consumableId\":\"dashBoostConsumable\",\"amount\":2}]");
 			PlayerPrefs.SetString("opEventsServer", "[{\"eventId\":6000001,\"progress\":2,\"claimed\":false,\"expired\":false,\"access_time\":\"" + System.DateTime.Now + "\"}]");
 		}

@@ -18,8 +18,7 @@ namespace Monsu.Tests
 		private static void Start(string doneSequence, string cards, params string[] prefs)
 		{
 			PlayerPrefs.SetInt("customSequenceDone_" + doneSequence, 1);
-			PlayerPrefs.SetString("cardStateServer", "[" + string.Join(",", cards.Split(' ').Select(c => c.Split(':'))
-				.Select(c => "{\"id\":\"" + c[0] + "\",\"amount\":" + c[1] + ",\"unlocked\":true,\"upgradeProgress\":0}")) + "]");
+			Fresh.SaveCards(cards);
 			for (int i = 0; i < prefs.Length; i += 2)
 			{
 				PlayerPrefs.SetString(prefs[i], prefs[i + 1]);
