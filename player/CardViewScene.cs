@@ -86,7 +86,8 @@ namespace Monsu.Player
 			view.cardShop = Dialog<CardShop>(viewObject, "CardShop");
 			view.cardShop.packPrice = MainMenuScene.Child(view.cardShop.gameObject, "CardShopPrice", Vector3.zero).AddComponent<CardShopPrice>();
 			view.cardShop.packPrice.priceText = Text(view.cardShop.packPrice.gameObject, "PriceText", Vector3.zero, new Vector3(1.5f, 0.5f, 1));
-			DetailsButton(view.cardShop.gameObject, "PackBuyButton", new Vector3(0, -1, 0));
+			view.cardShop.buyButton = DetailsButton(view.cardShop.gameObject, "PackBuyButton", new Vector3(0, -1, -0.1f));
+			view.cardShop.cardView = view;
 			view.offerButton = Dialog<OpenOfferBundleDialog>(viewObject, "OfferBundleButton");
 			view.showCardDetailsAudio = new AudioClip { name = "show_card_details" };
 			return view;
@@ -176,9 +177,15 @@ namespace Monsu.Player
 
 		private static T Dialog<T>(GameObject parent, string name) where T : MonoBehaviour
 		{
-			GameObject dialog = MainMenuScene.Child(parent, name, new Vector3(0, 0, -1));
+			GameObject dialog = MainMenuScene.Child(parent, name, new Vector3(0, 0, -3));
 			dialog.SetActive(false);
 			T component = dialog.AddComponent<T>();
+			BasicInputReceiver receiver = component as BasicInputReceiver;
+			if (receiver != null)
+			{
+				dialog.AddComponent<BoundingBox>().size = new Vector3(6, 6, 1);
+				receiver.inputParent = input;
+			}
 			EvolvableCardDialog cardDialog = component as EvolvableCardDialog;
 			if (cardDialog != null)
 			{

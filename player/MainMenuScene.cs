@@ -35,7 +35,7 @@ namespace Monsu.Player
 				Button(menu, "CardsButton", new Vector3(0, -4.5f, 0), touchInput),
 				Button(menu, "MissionsButton", new Vector3(2, -4.5f, 0), touchInput)
 			};
-			controller.disableInput = Child(menu, "DisableInput", Vector3.zero).AddComponent<BasicInputReceiver>();
+			controller.disableInput = touchInput;
 			TutorialScene.Build(menu, controller, cardView, map, touchInput);
 			menu.SetActive(true);
 			return menu;

@@ -14,6 +14,7 @@ namespace Monsu.Player
 			cardOpening.gameObject.SetActive(false);
 			cardOpening.cardPrefabList = cardView.cardPrefabList;
 			cardOpening.continueButton = MainMenuScene.Button(cardOpening.gameObject, "CardOpenContinueButton", new Vector3(0, -2, 0), input);
+			cardView.cardShop.cardsSequence = cardOpening;
 
 			GameObject score = MainMenuScene.Child(menu, "ScoreScreen", new Vector3(0, 0, 1));
 			score.SetActive(false);

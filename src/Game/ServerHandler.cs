@@ -81,10 +81,21 @@ namespace Boomlagoon.Monsu.GameClient
 		{
 			CardStorage.Instance.PaseLuckyPack();
 			CardStorage.Instance.SaveCardState();
-			ReportOpEvent(OpEventDefine.BUY_CARD);
 			JSONObject answer = new JSONObject();
 			answer.Add("newCards", CardStorage.Instance.GenerateNewJsonArray());
 			answer.Add("cards", CardStorage.Instance.GenerateJsonArray());
+			CardsBought(answer, callback);
+		}
+
+		// Buys a pack at the price that the server's settings give it; the answer holds the coins and cards left.
+		public void BuyCardPack(string packName, Action<IEnumerable<string>, bool> callback)
+		{
+			CardsBought(JSONObject.Parse(CardStorage.Instance.OnCardGetPack(packName)), callback);
+		}
+
+		private void CardsBought(JSONObject answer, Action<IEnumerable<string>, bool> callback)
+		{
+			ReportOpEvent(OpEventDefine.BUY_CARD);
 			List<string> newCards = answer.GetArray("newCards").Select(c => c.Str).ToList();
 			Answer(answer, () =>
 			{

@@ -2,8 +2,8 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-// Keeps the receivers that take its touches.
-public class BasicInput : MonoBehaviour
+// Keeps the receivers that take its touches; while its own input is disabled, they take none.
+public class BasicInput : BasicInputReceiver
 {
 	private readonly List<IInputReceiver> receivers = new List<IInputReceiver>();
 
@@ -103,6 +103,10 @@ public class GeneralInput : BasicInput
 
 	protected virtual void Update()
 	{
+		if (!InputEnabled)
+		{
+			return;
+		}
 		if (Input.touchCount > 0)
 		{
 			foreach (Touch touch in Input.touches)

@@ -1,6 +1,7 @@
 // Stand-in for the Unity engine (not the engine): Component (a part of a GameObject) and Behaviour (a
 // component that can be enabled and disabled).
 using System;
+using System.Reflection;
 
 namespace UnityEngine
 {
@@ -41,6 +42,20 @@ namespace UnityEngine
 		public T[] GetComponentsInChildren<T>(bool includeInactive = false)
 		{
 			return gameObjectValue.GetComponentsInChildren<T>(includeInactive);
+		}
+
+		// Calls the method of that name, of any access level and without arguments, on every MonoBehaviour of
+		// the object and of its active children.
+		public void BroadcastMessage(string methodName)
+		{
+			foreach (MonoBehaviour behaviour in GetComponentsInChildren<MonoBehaviour>())
+			{
+				MethodInfo method = MonoBehaviour.FindMethod(behaviour.GetType(), methodName);
+				if (method != null)
+				{
+					Engine.Call(behaviour, method);
+				}
+			}
 		}
 
 		// Called when the active state of the object, or the enabled state of the component, may have changed.

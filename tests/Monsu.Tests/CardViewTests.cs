@@ -160,5 +160,58 @@ namespace Monsu.Tests
 			Assert.Equal(2, GameState.Instance.OwnedCards.GetCardCount("22"));
 			Assert.Contains("\"id\":\"42\",\"amount\":2,\"unlocked\":true,\"upgradeProgress\":2", CardStorage.Instance.GenerateJsonArray().ToString());
 		}
-	}
+	
+		[Theory]
+		[InlineData(5000, true)]
+		[InlineData(999, false)]
+		public void TheShopsPackIsPaidAndItsCardsGoToTheCollectionOnlyWithEnoughCoins(int coins, bool bought)
+		{
+			CardView view = Open("1:1", coins);
+			Program.Touch("CardShopButton", 0, 0);
+			Engine.Step();
+			Program.Touch("PackBuyButton", 0, 0);
+			Engine.Run(3);
+			Program.Touch("CardOpenContinueButton", 0, 0);
+			Engine.Run(10);
+
+			Assert.Equal(bought ? coins - 1000 : coins, GameState.Instance.Wallet.GetBalance(Wallet.Currency.COINS));
+			Assert.Equal(bought ? coins - 1000 : coins, GameStateProvider.Instance.GenerateJsonObject().GetNumber("coins"));
+			Assert.Equal(bought ? 4 : 1, CardStorage.Instance.GenerateJsonArray().Sum(c => (int)c.Obj.GetNumber("amount")));
+			Assert.Equal(!bought, view.cardShop.gameObject.activeSelf);
+			Assert.All(GameState.Instance.OwnedCards.GetOwnedCardIds().Where(id => id.Length <= 2), id => Assert.NotNull(Entry(view, id).Find("Level")));
+			Assert.Equal(GameState.Instance.OwnedCards.GetOwnedCardsCount() + "/50", TextOf("CardCount/CardCountText"));
+		}
+
+		[Fact]
+		public void DraggingTheListSettlesOnTheCardNearestTheCentreAndADragDownEquips()
+		{
+			CardView view = Open("1:1 3:1");
+			CardLayout list = view.GetLayout(CardView.CardViewLayout.List);
+
+			Program.Touch("1", -300, 0);
+			Engine.Run(2);
+			Assert.Equal(Entry(view, "2").GetComponent<CardUIEntry>().Info.CardLayoutIndex, list.CurrentFocusIndex);
+			Assert.Equal(0, Entry(view, "2").position.x, 2);
+
+			Program.Touch("3", 0, -250);
+			Engine.Run(1);
+			Assert.Equal("3", view.slots.Single(s => s.slot == CardDefinition.CardSlot.Flying).EquippedCardId);
+		}
+
+		[Fact]
+		public void ATapOnTheSlotsCardOpensItsDetailsWhereItIsUnequipped()
+		{
+			CardView view = Open("1:1");
+			view.EquipCard("1");
+
+			Program.Touch("FlyingSlot", 0, 0);
+			Engine.Run(1);
+			Assert.Equal("1", view.detailsView.SelectedCard.ID);
+			Program.Touch("EquipButton", 0, 0);
+			Engine.Run(1);
+
+			Assert.Null(view.slots.Single(s => s.slot == CardDefinition.CardSlot.Flying).EquippedCardId);
+			Assert.Empty(GameController.Instance.SelectedCards);
+		}
+}
 }

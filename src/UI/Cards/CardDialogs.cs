@@ -3,13 +3,26 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-// A dialog about one legendary or ultimate card: it shows the card's name and state as texts.
-public class EvolvableCardDialog : MonoBehaviour
+// A dialog about one legendary or ultimate card: it shows the card's name and state as texts, takes the
+// touches on its area and closes with the back button.
+public class EvolvableCardDialog : BasicInputReceiver
 {
 	public LocalizedText nameText;
 	public LocalizedText stateText;
 
 	public EvolvableCardDefinition Card { get; private set; }
+
+	protected override void OnEnable()
+	{
+		base.OnEnable();
+		SceneSingleton<BackButtonManager>.Instance.SetBackButtonAction(Close, -1);
+	}
+
+	protected override void OnDisable()
+	{
+		base.OnDisable();
+		SceneSingleton<BackButtonManager>.Instance.RemoveBackButtonAction(Close);
+	}
 
 	protected void Show(EvolvableCardDefinition def, string state)
 	{
@@ -103,14 +116,52 @@ public class LegendaryAndUltimateUpgradeDialog : EvolvableCardDialog
 	}
 }
 
-// The dialog of the card shop; it shows the price of a common card pack.
-public class CardShop : MonoBehaviour
+// The dialog of the card shop, pushed over the card view: it shows the price of a common card pack, and its buy
+// button pays it and opens the pack, whose cards then go to the collection. It takes the touches on its area
+// and closes with the back button.
+public class CardShop : BasicInputReceiver
 {
 	public CardShopPrice packPrice;
+	public BasicUIButton buyButton;
+	public NewCardsSequence cardsSequence;
+	public CardView cardView;
 
-	protected void OnEnable()
+	private static GameConfigurationData.NonIapPurchaseData Pack
 	{
-		packPrice.SetText(((GameConfigurationData.NonIapPurchaseData)GameState.Instance.ConfigurationData.GetPurchaseDataForType(PurchaseType.cardPackCommon)).purchaseCost);
+		get { return (GameConfigurationData.NonIapPurchaseData)GameState.Instance.ConfigurationData.GetPurchaseDataForType(PurchaseType.cardPackCommon); }
+	}
+
+	protected override void Start()
+	{
+		buyButton.InputReceiverClickedListeners += button => MainMenuController.Instance.DoNonIapBuySequence(Pack.currencyName, Pack.purchaseCost,
+			(coins, gems, honor) => GameController.Instance.ServerHandler.BuyCardPack(PurchaseType.cardPackCommon.ToString(), CardsBought));
+	}
+
+	protected override void OnEnable()
+	{
+		base.OnEnable();
+		SceneSingleton<BackButtonManager>.Instance.SetBackButtonAction(Close, -1);
+		packPrice.SetText(Pack.purchaseCost);
+	}
+
+	protected override void OnDisable()
+	{
+		base.OnDisable();
+		SceneSingleton<BackButtonManager>.Instance.RemoveBackButtonAction(Close);
+	}
+
+	private void Close()
+	{
+		MainMenuController.Instance.viewController.PopDialog();
+	}
+
+	private void CardsBought(IEnumerable<string> cards, bool success)
+	{
+		Close();
+		if (success)
+		{
+			cardsSequence.ShowCardOpenSequence(cards.Select(CardDefinitions.GetDefinitionForCardId).ToList(), () => cardView.DoNewCardsSequence(cards.ToList()), () => { });
+		}
 	}
 }
 

@@ -77,6 +77,46 @@ public class ListCardLayout : CardLayout
 			cardView.cardShopButton.MissingCardClicked();
 		}
 	}
+
+	// The cards' drags: the layout follows the finger along its axis and then settles on the card nearest the
+	// focus; a drag mostly down across the axis equips the owned card it began on.
+	protected virtual Vector3 DragAxis
+	{
+		get { return Vector3.right; }
+	}
+
+	private Vector3 dragStart;
+	private Vector3 positionAtDragStart;
+	private CardUIEntry draggedCard;
+
+	public override void OnStartClick(bool clickStarted, Vector2 position, Ray ray)
+	{
+		dragStart = UtilityFunctions.GetPlaneRayIntersection(Vector3.forward, transform.position, ray);
+		positionAtDragStart = transform.localPosition;
+		draggedCard = cardEntries.Values.FirstOrDefault(card => card.HitTest(ray));
+	}
+
+	public override void OnHoldClick(Vector2 position, Ray ray)
+	{
+		transform.localPosition = positionAtDragStart + DragAxis * Vector3.Dot(Dragged(ray), DragAxis);
+	}
+
+	public override void OnEndClick(bool hit, Vector2 position, Ray ray)
+	{
+		Vector3 dragged = Dragged(ray);
+		if (draggedCard != null && -dragged.y > Mathf.Abs(Vector3.Dot(dragged, DragAxis)) && GameState.Instance.GetCardLevel(draggedCard.Info.Definition.ID) > 0)
+		{
+			transform.localPosition = positionAtDragStart;
+			cardView.EquipCard(draggedCard.Info.Definition.ID);
+			return;
+		}
+		cardView.FocusOnCard(cardEntries[CalculateCurrentActiveIndex()].Info.Definition.ID);
+	}
+
+	private Vector3 Dragged(Ray ray)
+	{
+		return UtilityFunctions.GetPlaneRayIntersection(Vector3.forward, dragStart, ray) - dragStart;
+	}
 }
 
 // The collection layout: every card in a grid, a row after another. Tapping a card opens it in the zoomed list.
@@ -88,7 +128,12 @@ public class MatrixCardLayout : ListCardLayout
 	{
 		int place = Order.IndexOf(index);
 		Vector3 size = CalculateCardSize();
-		return new Vector3(place % columns * (size.x + ListPadding), -(place / columns) * (size.y + ListPadding), 0);
+		return new Vector3((place % columns - (columns - 1) / 2f) * (size.x + ListPadding), -(place / columns) * (size.y + ListPadding), 0);
+	}
+
+	protected override Vector3 DragAxis
+	{
+		get { return Vector3.up; }
 	}
 
 	protected override Vector3 CalculateLocalFocusPosition(int index)

@@ -4,7 +4,7 @@ using System.Collections.Generic;
 using UnityEngine;
 
 // New cards arriving in the collection: each leaves the player's new cards, takes its place in the card view
-// and plays its new-card effect there, one after another.
+// and plays its new-card effect there, one after another; then the card counter shows the new count.
 public class CardsAcquiredToCollectionSequence : MonoBehaviour
 {
 	public delegate void CardsAcquiredToCollectionSequenceDone();
@@ -33,6 +33,7 @@ public class CardsAcquiredToCollectionSequence : MonoBehaviour
 			yield return effect.StartCoroutine(effect.NewSequence(cardView.GetCardEntryForIndex(def.Index)));
 		}
 		cardView.SetCardsNotYetKnown(null);
+		cardView.BroadcastMessage("ShowCardCounter");
 		IsNewCardsAcquiredSequenceActive = false;
 		if (CardsAcquiredToCollectionSequenceDoneListeners != null)
 		{

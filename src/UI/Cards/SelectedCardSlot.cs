@@ -1,6 +1,7 @@
 using UnityEngine;
 
-// One of the three slots (walking, flying, item) of the cards chosen for the next run, showing its card.
+// One of the three slots (walking, flying, item) of the cards chosen for the next run, showing its card; a tap
+// on it shows the card's details, where it is unequipped, and gives the layout back the card's input.
 public class SelectedCardSlot : MonoBehaviour
 {
 	public CardDefinition.CardSlot slot;
@@ -16,7 +17,7 @@ public class SelectedCardSlot : MonoBehaviour
 		Clear();
 		EquippedCardId = id;
 		CardCurrentlySelected = BasicCardInfo.CreateCardFromDefinition(id, cardView.cardPrefabList).GetComponent<CardUIEntry>();
-		CardCurrentlySelected.InputEnabled = false;
+		CardCurrentlySelected.InputReceiverClickedListeners += card => cardView.ShowCardDetails(id);
 		CardCurrentlySelected.transform.parent = transform;
 		CardCurrentlySelected.transform.localPosition = Vector3.zero;
 	}
@@ -29,6 +30,7 @@ public class SelectedCardSlot : MonoBehaviour
 			GetComponent<Animation>().Play(deselectAnimation.name);
 		}
 		Clear();
+		cardView.RefreshCardsInLayout(false);
 	}
 
 	public void DeSelectCardWithoutAnimation()
