@@ -24,6 +24,7 @@ public class TutorialLayerUI : BasicInputReceiver
 	private Gesture gesture;
 	private Action callback;
 	private bool touchStartedOnSwipeCard;
+	private Transform arrowTarget;
 
 	// The receiver that the finger points at, when the step waits for a tap on one.
 	public BasicInputReceiver PointedReceiver { get; private set; }
@@ -81,6 +82,7 @@ public class TutorialLayerUI : BasicInputReceiver
 
 	public void SetupArrow(Transform target)
 	{
+		arrowTarget = target;
 		Point(arrow, target);
 	}
 
@@ -126,6 +128,20 @@ public class TutorialLayerUI : BasicInputReceiver
 		}
 	}
 
+	// The finger and the arrow stay on what they point at while it moves.
+	protected void LateUpdate()
+	{
+		Transform pointed = PointedReceiver != null ? PointedReceiver.transform : SwipeCard;
+		if (pointed != null)
+		{
+			finger.transform.position = pointed.position;
+		}
+		if (arrowTarget != null)
+		{
+			arrow.transform.position = arrowTarget.position;
+		}
+	}
+
 	private void GestureMade()
 	{
 		Action made = callback;
@@ -143,6 +159,7 @@ public class TutorialLayerUI : BasicInputReceiver
 		PointedReceiver = null;
 		SwipeCard = null;
 		SwipeTarget = null;
+		arrowTarget = null;
 		foreach (GameObject part in new[] { topText.gameObject, bottomText.gameObject, centeredText.gameObject, finger, arrow, topButton })
 		{
 			part.SetActive(false);

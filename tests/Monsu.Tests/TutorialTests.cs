@@ -7,7 +7,7 @@ using Xunit;
 namespace Monsu.Tests
 {
 	// Each tutorial from a save in which its required sequence is done, followed as a player follows it: tapping
-	// what the finger points at, swiping where it says, tapping the top button.
+	// where the finger is, swiping from there where it says, tapping the top button.
 	public class TutorialTests
 	{
 		public TutorialTests()
@@ -41,13 +41,13 @@ namespace Monsu.Tests
 				}
 				if (layer.PointedReceiver != null)
 				{
-					Program.TouchAt(layer.PointedReceiver.transform.position, 0, 0);
+					Program.Touch("TutorialFinger", 0, 0);
 				}
 				else if (layer.SwipeCard != null)
 				{
 					Vector3 from = Camera.main.WorldToScreenPoint(layer.SwipeCard.position);
 					Vector3 to = Camera.main.WorldToScreenPoint(layer.SwipeTarget.transform.position);
-					Program.TouchAt(layer.SwipeCard.position, to.x - from.x, to.y - from.y);
+					Program.Touch("TutorialFinger", to.x - from.x, to.y - from.y);
 				}
 				else
 				{
