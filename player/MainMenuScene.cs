@@ -27,8 +27,9 @@ namespace Monsu.Player
 			MainMenuController controller = menu.AddComponent<MainMenuController>();
 			controller.viewController = menu.AddComponent<ViewController>();
 			CardView cardView = CardViewScene.Build(menu, touchInput);
-			MissionMap map = MissionMap(menu, touchInput);
-			controller.viewController.views = new SwitchableView[] { View<HeroView>(menu, "HeroView"), cardView, map };
+			HeroView hero = View<HeroView>(menu, "HeroView");
+			MissionMap map = MissionMap(hero.gameObject, touchInput);
+			controller.viewController.views = new SwitchableView[] { hero, cardView, hero };
 			controller.viewButtons = new BasicUIButton[]
 			{
 				Button(menu, "HeroButton", new Vector3(-2, -4.5f, 0), touchInput),
@@ -74,7 +75,7 @@ namespace Monsu.Player
 		// consumables of the loadout.
 		private static MissionMap MissionMap(GameObject parent, BasicInput input)
 		{
-			MissionMap view = View<MissionMap>(parent, "MissionMap");
+			MissionMap view = Child(parent, "MissionMap", Vector3.zero).AddComponent<MissionMap>();
 			ScalableText title = Box<ScalableText>(view.gameObject, "Title", new Vector3(0, 4, 0), new Vector3(4, 0.8f, 1));
 			title.textMesh = title.gameObject.AddComponent<TextMesh>();
 			title.gameObject.AddComponent<LocalizedText>().identifier = "MissionNow";

@@ -43,7 +43,7 @@ namespace Monsu.Tests
 			Assert.Equal(500, state.ConfigurationData.GetUpgradeCostForCard(1, CardDefinition.CardType.Common));
 			Assert.Equal(2, state.ConfigurationData.GetEventProgressByEventId(6000001).Progress);
 			Assert.Equal(4, state.ConfigurationData.GetOnSaleItems().Count);
-			Assert.Equal("MissionMap", MainMenuController.Instance.viewController.CurrentActiveView.name);
+			Assert.Equal("HeroView", MainMenuController.Instance.viewController.CurrentActiveView.name);
 			Assert.Empty(Engine.Exceptions);
 		}
 

@@ -197,9 +197,7 @@ namespace Monsu.Tests
 		{
 			Start(typeof(TutorialSequenceBuyCards).ToString(), "1:1", "weeklyMissionIndex", "10", "customSequenceDone_TutorialSequenceConsumables", "1");
 
-			Program.Touch("HeroButton", 0, 0);
-			Engine.Run(1);
-			MissionMap map = (MissionMap)MainMenuController.Instance.viewController.views[2];
+			MissionMap map = MainMenuController.Instance.viewController.CurrentActiveView.GetComponentInChildren<MissionMap>();
 			Assert.Equal("Mission11", map.GetCurrentActiveEntry().name);
 			Assert.Equal(map.GetCurrentActiveEntry().transform.position, MainMenuController.Instance.tutorialLayer.arrow.transform.position);
 			Follow();
@@ -230,7 +228,7 @@ namespace Monsu.Tests
 			Follow();
 
 			Assert.Equal(GameController.RunningSceneName, Application.loadedLevelName);
-			Assert.Equal("MissionMap", MainMenuController.Instance.viewController.CurrentActiveView.name);
+			Assert.Equal("HeroView", MainMenuController.Instance.viewController.CurrentActiveView.name);
 		}
 	}
 }
