@@ -80,9 +80,11 @@ public class CustomSequence : MonoBehaviour
 		}
 	}
 
+	// The sequence has ended: the manager raises TE_TutorialSequenceEnded, on which another may start.
 	protected void Deactive()
 	{
 		mngr.Deactivated(this);
+		mngr.CustomSequenceEventOccurred("TE_TutorialSequenceEnded");
 	}
 
 	// Started as a coroutine: advances the routine one step after that many seconds of the engine's clock.

@@ -182,6 +182,19 @@ namespace Monsu.Tests
 		}
 
 		[Fact]
+		public void ASequenceThatEndsLetsTheNextStartOnTheSequenceEndedEvent()
+		{
+			First first = Make<First>("first");
+			Second next = Make<Second>("next");
+			next.activateOn = "TE_TutorialSequenceEnded";
+
+			Raise("TE_Go");
+			first.callback();
+
+			Assert.Equal(new[] { "activated after " + typeof(First) }, next.log);
+		}
+
+		[Fact]
 		public void OnlyInactiveSequencesThatAskAreNotifiedAndSetCountsRaiseNothing()
 		{
 			First deaf = Make<First>("deaf");
