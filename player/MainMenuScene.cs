@@ -81,13 +81,15 @@ namespace Monsu.Player
 			title.gameObject.AddComponent<LocalizedText>().identifier = "MissionNow";
 
 			SpringyList list = Child(view.gameObject, "MissionList", Vector3.zero).AddComponent<SpringyList>();
-			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(list.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 6.5f, 1));
+			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(view.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 6.5f, 1));
 			draggable.inputParent = input;
 			list.draggableObjects = new SpringyListDraggableObject[] { draggable };
 			view.missionEntries = new Component[MissionManager.RegularMissionCount + 5];
+			// The list moves up until its last mission stands where the seventh stands at first.
+			list.listLength = view.missionEntries.Length - 7;
 			for (int i = 0; i < view.missionEntries.Length; i++)
 			{
-				view.missionEntries[i] = Child(list.gameObject, "Mission" + (i + 1), new Vector3(i % 2 == 0 ? -1 : 1, i - 3, 0)).transform;
+				view.missionEntries[i] = Child(list.gameObject, "Mission" + (i + 1), new Vector3(i % 2 == 0 ? -1 : 1, 3 - i, 0)).transform;
 			}
 			view.playButton = Button(view.gameObject, "PlayButton", new Vector3(0, -3.7f, -0.5f), input);
 

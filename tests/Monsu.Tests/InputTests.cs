@@ -73,9 +73,9 @@ namespace Monsu.Tests
 			Engine.Run(3);
 			Assert.Equal(0, list.transform.localPosition.y, 2);
 
-			list.StartCoroutine(list.ScrollTo(new Vector3(0, 1, 0), 0.5f));
+			list.StartCoroutine(list.ScrollTo(new Vector3(0, 8, 0), 0.5f));
 			Engine.Run(1);
-			Assert.Equal(1, list.transform.localPosition.y, 2);
+			Assert.Equal(-3, GameObject.Find("Mission15").transform.position.y, 2);
 		}
 	}
 }
