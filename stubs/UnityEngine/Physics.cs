@@ -108,7 +108,8 @@ namespace UnityEngine
 		public float maxDistance { get; set; }
 
 		// Force on the connected body: spring * (distance beyond maxDistance) toward this body's position,
-		// less damper * their relative speed along that line; this body takes the opposite.
+		// less damper * their relative speed along that line; this body takes the opposite. Taken at the end of
+		// the step (implicitly), so that a stiff spring or a long stretch does not overshoot.
 		internal void Pull(float dt)
 		{
 			Rigidbody other = connectedBody;
@@ -125,7 +126,8 @@ namespace UnityEngine
 			}
 			Vector3 direction = line / distance;
 			Vector3 relative = other.velocity - (own != null ? own.velocity : Vector3.zero);
-			Vector3 force = direction * (spring * (distance - maxDistance) - damper * Vector3.Dot(relative, direction));
+			float stiffness = spring * dt + damper;
+			Vector3 force = direction * ((spring * (distance - maxDistance) - stiffness * Vector3.Dot(relative, direction)) / (1 + stiffness * dt / other.mass));
 			if (!other.isKinematic)
 			{
 				other.velocity += force * (dt / other.mass);

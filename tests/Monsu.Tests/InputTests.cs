@@ -66,9 +66,8 @@ namespace Monsu.Tests
 		public void ASpringyListDraggedPastItsEdgeSpringsBackAndScrollsToItsPlace()
 		{
 			SpringyList list = GameObject.Find("MissionList").GetComponent<SpringyList>();
-			Engine.Step();
 
-			Program.Touch("MissionListDraggable", 0, -300);
+			Program.Touch("MissionListDraggable", 0, -900);
 			Assert.True(list.transform.localPosition.y < -1);
 			Engine.Run(3);
 			Assert.Equal(0, list.transform.localPosition.y, 2);
