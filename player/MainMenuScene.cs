@@ -27,8 +27,9 @@ namespace Monsu.Player
 			MainMenuController controller = menu.AddComponent<MainMenuController>();
 			controller.viewController = menu.AddComponent<ViewController>();
 			CardView cardView = CardViewScene.Build(menu, touchInput);
-			MissionMap map = MissionMap(menu, touchInput);
-			controller.viewController.views = new SwitchableView[] { View<HeroView>(menu, "HeroView"), cardView, map };
+			HeroView hero = View<HeroView>(menu, "HeroView");
+			MissionMap map = MissionMap(hero.gameObject, touchInput);
+			controller.viewController.views = new SwitchableView[] { hero, cardView, hero };
 			controller.viewButtons = new BasicUIButton[]
 			{
 				Button(menu, "HeroButton", new Vector3(-2, -4.5f, 0), touchInput),
@@ -74,19 +75,21 @@ namespace Monsu.Player
 		// consumables of the loadout.
 		private static MissionMap MissionMap(GameObject parent, BasicInput input)
 		{
-			MissionMap view = View<MissionMap>(parent, "MissionMap");
+			MissionMap view = Child(parent, "MissionMap", Vector3.zero).AddComponent<MissionMap>();
 			ScalableText title = Box<ScalableText>(view.gameObject, "Title", new Vector3(0, 4, 0), new Vector3(4, 0.8f, 1));
 			title.textMesh = title.gameObject.AddComponent<TextMesh>();
 			title.gameObject.AddComponent<LocalizedText>().identifier = "MissionNow";
 
 			SpringyList list = Child(view.gameObject, "MissionList", Vector3.zero).AddComponent<SpringyList>();
-			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(list.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 6.5f, 1));
+			SpringyListDraggableObject draggable = Box<SpringyListDraggableObject>(view.gameObject, "MissionListDraggable", Vector3.zero, new Vector3(6, 6.5f, 1));
 			draggable.inputParent = input;
 			list.draggableObjects = new SpringyListDraggableObject[] { draggable };
 			view.missionEntries = new Component[MissionManager.RegularMissionCount + 5];
+			// The list moves up until its last mission stands where the seventh stands at first.
+			list.listLength = view.missionEntries.Length - 7;
 			for (int i = 0; i < view.missionEntries.Length; i++)
 			{
-				view.missionEntries[i] = Child(list.gameObject, "Mission" + (i + 1), new Vector3(i % 2 == 0 ? -1 : 1, i - 3, 0)).transform;
+				view.missionEntries[i] = Child(list.gameObject, "Mission" + (i + 1), new Vector3(i % 2 == 0 ? -1 : 1, 3 - i, 0)).transform;
 			}
 			view.playButton = Button(view.gameObject, "PlayButton", new Vector3(0, -3.7f, -0.5f), input);
 

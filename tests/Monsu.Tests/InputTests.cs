@@ -66,16 +66,15 @@ namespace Monsu.Tests
 		public void ASpringyListDraggedPastItsEdgeSpringsBackAndScrollsToItsPlace()
 		{
 			SpringyList list = GameObject.Find("MissionList").GetComponent<SpringyList>();
-			Engine.Step();
 
-			Program.Touch("MissionListDraggable", 0, -300);
+			Program.Touch("MissionListDraggable", 0, -900);
 			Assert.True(list.transform.localPosition.y < -1);
 			Engine.Run(3);
 			Assert.Equal(0, list.transform.localPosition.y, 2);
 
-			list.StartCoroutine(list.ScrollTo(new Vector3(0, 1, 0), 0.5f));
+			list.StartCoroutine(list.ScrollTo(new Vector3(0, 8, 0), 0.5f));
 			Engine.Run(1);
-			Assert.Equal(1, list.transform.localPosition.y, 2);
+			Assert.Equal(-3, GameObject.Find("Mission15").transform.position.y, 2);
 		}
 	}
 }
