@@ -8,8 +8,8 @@ using Xunit;
 
 namespace Monsu.Tests
 {
-	// Starts each test from an empty save and an empty scene of its own, with the local server's singletons
-	// dropped, as a new start of the game would find them.
+	// Starts each test from an empty save and an empty scene of its own, with the local server's singletons and
+	// the card view's last focus dropped, as a new start of the game would find them.
 	public static class Fresh
 	{
 		public static string Start()
@@ -17,6 +17,7 @@ namespace Monsu.Tests
 			string folder = Path.Combine(Path.GetTempPath(), "monsu-tests", Guid.NewGuid().ToString("N"));
 			Environment.SetEnvironmentVariable("MONSU_SAVE_DIR", folder);
 			UnityEngine.Engine.Reset();
+			typeof(CardView).GetField("lastFocusIndex", BindingFlags.Static | BindingFlags.NonPublic).SetValue(null, -1);
 			Reload();
 			return folder;
 		}

@@ -70,12 +70,12 @@ namespace Monsu.Tests
 		[Fact]
 		public void EquipCardSwipesTheFirstCardIntoItsSlotAndLeavesForTheRun()
 		{
-			Start(typeof(OpenWeeklyTournamentCardRewardsTutorialSequence).ToString(), "3:1 1:1");
+			Start(typeof(OpenWeeklyTournamentCardRewardsTutorialSequence).ToString(), "22:1 40:1");
 
 			Program.Touch("CardsButton", 0, 0);
 			Follow();
 
-			Assert.Equal(new[] { "1" }, GameController.Instance.SelectedCards.Select(c => c.ID));
+			Assert.Equal(new[] { "22" }, GameController.Instance.SelectedCards.Select(c => c.ID));
 			Assert.True(Done<TutorialSequenceEquipCard>());
 			Assert.Equal(GameController.RunningSceneName, Application.loadedLevelName);
 		}
