@@ -160,7 +160,7 @@ namespace Monsu.Tests
 			Assert.Equal(2, GameState.Instance.OwnedCards.GetCardCount("22"));
 			Assert.Contains("\"id\":\"42\",\"amount\":2,\"unlocked\":true,\"upgradeProgress\":2", CardStorage.Instance.GenerateJsonArray().ToString());
 		}
-	
+
 		[Theory]
 		[InlineData(5000, true)]
 		[InlineData(999, false)]
@@ -213,5 +213,5 @@ namespace Monsu.Tests
 			Assert.Null(view.slots.Single(s => s.slot == CardDefinition.CardSlot.Flying).EquippedCardId);
 			Assert.Empty(GameController.Instance.SelectedCards);
 		}
-}
+	}
 }
