@@ -95,8 +95,11 @@ namespace Boomlagoon.Monsu.GameClient
 
 		private void CardsBought(JSONObject answer, Action<IEnumerable<string>, bool> callback)
 		{
-			ReportOpEvent(OpEventDefine.BUY_CARD);
 			List<string> newCards = answer.GetArray("newCards").Select(c => c.Str).ToList();
+			if (newCards.Count > 0)
+			{
+				ReportOpEvent(OpEventDefine.BUY_CARD);
+			}
 			Answer(answer, () =>
 			{
 				GameController.Instance.isNew.AddRange(newCards);

@@ -103,10 +103,6 @@ public class GeneralInput : BasicInput
 
 	protected virtual void Update()
 	{
-		if (!InputEnabled)
-		{
-			return;
-		}
 		if (Input.touchCount > 0)
 		{
 			foreach (Touch touch in Input.touches)
@@ -131,7 +127,8 @@ public class GeneralInput : BasicInput
 	private void HandleTouch(int fingerId, TouchPhase phase, Vector2 position)
 	{
 		InputHandler handler;
-		if (!handlers.TryGetValue(fingerId, out handler))
+		// While input is disabled, only the end of a touch that started before goes through.
+		if (!handlers.TryGetValue(fingerId, out handler) || (!InputEnabled && phase != TouchPhase.Ended && phase != TouchPhase.Canceled))
 		{
 			return;
 		}

@@ -10,6 +10,7 @@ public class ViewController : MonoBehaviour
 
 	private readonly Stack<MonoBehaviour> dialogs = new Stack<MonoBehaviour>();
 	private bool switching;
+	private IEnumerator switchRoutine;
 
 	public SwitchableView CurrentActiveView { get; private set; }
 
@@ -25,7 +26,12 @@ public class ViewController : MonoBehaviour
 		{
 			PopDialog();
 		}
-		StartCoroutine(SwitchTo(views[index], instant));
+		if (switchRoutine != null)
+		{
+			StopCoroutine(switchRoutine);
+		}
+		switchRoutine = SwitchTo(views[index], instant);
+		StartCoroutine(switchRoutine);
 	}
 
 	private IEnumerator SwitchTo(SwitchableView view, bool instant)

@@ -105,13 +105,13 @@ public class SpringyList : MonoBehaviour
 
         movementAxis.Normalize();
 
-        if (Mathf.Approximately(1, movementAxis.x))
+        if (Mathf.Approximately(1, Mathf.Abs(movementAxis.x)))
             xAxisFree = true;
 
-        if (Mathf.Approximately(1, movementAxis.z))
+        if (Mathf.Approximately(1, Mathf.Abs(movementAxis.z)))
             zAxisFree = true;
 
-        if (Mathf.Approximately(1, movementAxis.y))
+        if (Mathf.Approximately(1, Mathf.Abs(movementAxis.y)))
             yAxisFree = true;
 
         if (OneAxisFree(xAxisFree, yAxisFree, zAxisFree))

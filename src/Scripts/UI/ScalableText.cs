@@ -177,7 +177,7 @@ public class ScalableText : MonoBehaviour
                 if (y * TextScalingDownStepFactor < bounds.size.y)
                 {
                     // Overshot the mark; shrink to size
-                    float scaleDownRatio = y * TextScalingDownStepFactor / bounds.size.y;
+                    float scaleDownRatio = bounds.size.y / y;
                     textMesh.transform.localScale *= scaleDownRatio;
                     depth = 1;
                 }

@@ -20,7 +20,7 @@ public class WorldInputReceiver : BasicInputReceiver
         if (worldInputHandler == null)
         {
             var go = GameObject.FindGameObjectWithTag("WorldInputController");
-            this.worldInputHandler = go.GetComponent<WorldInputHandler>();
+            this.worldInputHandler = go == null ? null : go.GetComponent<WorldInputHandler>();
         }
 
         if (worldInputHandler == null)
@@ -36,6 +36,7 @@ public class WorldInputReceiver : BasicInputReceiver
             return;
 
         worldInputHandler.UnregisterIInputReceiver(this);
+        worldInputHandler.UnsetOverridingReceiver(this);
     }
 
     protected Vector3 GetRaySelfPlaneIntersection(Vector3 planeNormal, Ray ray)

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using Boomlagoon.JSON;
 
 namespace Server.Functions
@@ -14,7 +15,7 @@ namespace Server.Functions
             {
                 JSONObject jsonSellMarketState = JSONObject.Parse(str);
                 string lastTime = jsonSellMarketState.GetString("lastRefreshTime");
-                lastRefreshTime = DateTime.Parse(lastTime);
+                lastRefreshTime = DateTime.Parse(lastTime, CultureInfo.InvariantCulture);
 
                 JSONArray jsonSellMarketItems = jsonSellMarketState.GetArray("sellMarketItems");
                 foreach (JSONValue item in jsonSellMarketItems) {
@@ -68,7 +69,7 @@ namespace Server.Functions
                 sellMarketState.Add(sellMarket.Value.GenerateJson());
             }
             jsonObject.Add("sellMarketItems",sellMarketState);
-            jsonObject.Add("lastRefreshTime",lastRefreshTime.ToString());
+            jsonObject.Add("lastRefreshTime",lastRefreshTime.ToString(CultureInfo.InvariantCulture));
             jsonObject.Add("time",time);
             return jsonObject;
         }

@@ -1,5 +1,6 @@
 using System;  
 using System.Collections.Generic;
+using System.Globalization;
 using Boomlagoon.JSON;
 namespace Server.Functions
 {
@@ -107,7 +108,7 @@ namespace Server.Functions
                 QQLocalConfigEventGroup eventGroup = QQLocalConfigManager.Instance.qqConfigEventGroups.GetEventGroupByEventId(CHECK_IN_EVENT_ID);
                 string refreshTime = RefreshTimeStamp(eventGroup.refreshTime);
                 DateTime refreshDateTime = DateTime.Parse(refreshTime);
-                DateTime lastUpdateTime = DateTime.Parse(element.access_time);
+                DateTime lastUpdateTime = DateTime.Parse(element.access_time, CultureInfo.InvariantCulture);
                 if (lastUpdateTime < refreshDateTime)
                 {
                     long ticks = refreshDateTime.Ticks - lastUpdateTime.Ticks;
@@ -158,13 +159,17 @@ namespace Server.Functions
                 eventElement.progress = 2;
                 eventElement.claim = true;
                 eventElement.expired = false;
-                eventElement.access_time = DateTime.Now.ToString();
+                eventElement.access_time = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                 eventElementsDict.Add(CHECK_IN_EVENT_ID, eventElement);
                 
             }
             else if (eventElement.expired)
             {
                 response.Add("result", "invalid event");
+            }
+            else if (DateTime.Parse(eventElement.access_time, CultureInfo.InvariantCulture) >= DateTime.Parse(RefreshTimeStamp(QQLocalConfigManager.Instance.qqConfigEventGroups.GetEventGroupByEventId(CHECK_IN_EVENT_ID).refreshTime)))
+            {
+                response.Add("result", "claimed already");
             }
             else
             {
@@ -174,7 +179,7 @@ namespace Server.Functions
                 {
                     eventElement.progress = 1;
                 }
-                eventElement.access_time = DateTime.Now.ToString();
+                eventElement.access_time = DateTime.Now.ToString(CultureInfo.InvariantCulture);
             }
 
             response.Add("opEvents", GetOpEventListWithoutCheck());            
@@ -307,13 +312,19 @@ namespace Server.Functions
                             if( qqEvent.type.Equals("month_card") && element.expired)
                             {
                                 element.progress = 0;
+                                element.expired = false;
                             }
                             else if (qqEvent.type.IndexOf("best_") >= 0) {
                                 element.progress = (element.progress < value) ? value : element.progress;
                             } else {
+                                if(!group.Value.refreshTime.Equals("never") && DateTime.Parse(element.access_time, CultureInfo.InvariantCulture) < DateTime.Parse(RefreshTimeStamp(group.Value.refreshTime)))
+                                {
+                                    element.progress = 0;
+                                    element.claim = false;
+                                }
                                 element.progress += value;
                             }
-                            element.access_time = DateTime.Now.ToString();
+                            element.access_time = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                             eventElementsDict[qqEvent.id] = element;
                         } else {
                             element = new OpEventElement();
@@ -323,11 +334,11 @@ namespace Server.Functions
                             element.expired = false;
                             if(qqEvent.type.Equals("month_card"))
                             {
-                                element.access_time = DateTime.Now.AddDays(-1).ToString();
+                                element.access_time = DateTime.Now.AddDays(-1).ToString(CultureInfo.InvariantCulture);
                             }
                             else
                             {
-                                element.access_time = DateTime.Now.ToString();
+                                element.access_time = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                             }
                             
                             eventElementsDict.Add(element.event_id, element);
@@ -419,7 +430,7 @@ namespace Server.Functions
                     {
                         string refreshTime = RefreshTimeStamp(eventGroup.refreshTime);
                         DateTime refreshDateTime = DateTime.Parse(refreshTime);
-                        DateTime lastUpdateTime = DateTime.Parse(opEvent.access_time);
+                        DateTime lastUpdateTime = DateTime.Parse(opEvent.access_time, CultureInfo.InvariantCulture);
                         if(lastUpdateTime < refreshDateTime)
                         {
                             response.Add("result", "not complete");
@@ -535,7 +546,7 @@ namespace Server.Functions
                 {
                     string refreshTime = RefreshTimeStamp(eventGroup.refreshTime);
                     DateTime refreshDateTime = DateTime.Parse(refreshTime);
-                    DateTime lastUpdateTime = DateTime.Parse(element.access_time);
+                    DateTime lastUpdateTime = DateTime.Parse(element.access_time, CultureInfo.InvariantCulture);
                     if(lastUpdateTime < refreshDateTime)
                     {
                         long ticks = refreshDateTime.Ticks - lastUpdateTime.Ticks;
@@ -602,7 +613,7 @@ namespace Server.Functions
                         {
                             element.expired = true;
                         }
-                        element.access_time = DateTime.Now.ToString();
+                        element.access_time = DateTime.Now.ToString(CultureInfo.InvariantCulture);
                     }
                 }
                 eventElementsDict[MONTH_CARD_ID] = element;

@@ -35,7 +35,7 @@ public partial class ChineseTraditional : Language
         {
 
         }
-        return "當前角色_x000D_ \n 不能使用該卡片";
+        return "當前角色 \n 不能使用該卡片";
 
     }
 

@@ -1,5 +1,6 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
 using Boomlagoon.JSON;
@@ -757,6 +758,9 @@ public class GameConfigurationData{
 			var itemName = customizationElement.Obj.GetString("name");
 			var price = (int)customizationElement.Obj.GetNumber("price");
 			var CoinType = UtilityFunctions.StringToEnum<Wallet.Currency>(customizationElement.Obj.GetString("currency"));
+			if(!customizationItemDefinitions.ContainsKey(itemName)) {
+				continue;
+			}
 
 			customizationItemDefinitions[itemName].price = price;
 			customizationItemDefinitions[itemName].currency = CoinType;
@@ -940,7 +944,7 @@ public class GameConfigurationData{
 	private void ValidatePurchaseData() {
 
 		var purchaseData1 = Enum.GetNames(typeof(PurchaseType));
-		var purchaseData2 = new PurchaseType[purchaseData1.Count()];
+		var purchaseData2 = new PurchaseType[this.purchaseData.Count];
 		this.purchaseData.Keys.CopyTo(purchaseData2, 0);
 		var purchaseData3 = purchaseData2.ToList();
 		
@@ -954,7 +958,7 @@ public class GameConfigurationData{
 	
 	private void LoadEvolveDefinitions(JSONObject response) {
 		
-		if(response.ContainsKey("cardEvolves ")) {
+		if(response.ContainsKey("cardEvolves")) {
 			var evolvesJson = response.GetArray("cardEvolves");
 			
 			
@@ -1190,7 +1194,7 @@ public class GameConfigurationData{
 	public  void LoadNotices(JSONArray notices)
     {      
         Notices.Clear();
-        var noticeVer =0;
+        var noticeVer =NoticeVer;
         foreach (var notice in notices)
         {  
             var obj   = notice.Obj;
@@ -1201,7 +1205,7 @@ public class GameConfigurationData{
             int.TryParse(obj.GetString("rev"), out curRev);
             if (NoticeVer < curRev)
             {
-                noticeVer=curRev;
+                noticeVer=Math.Max(noticeVer, curRev);
                 Notices.Add(new Notice(content));
             }
         }
@@ -1318,7 +1322,7 @@ public class GameConfigurationData{
 		{
 			var jsonobj = json.GetObject("sellMarketData");
 			var jsonarry = jsonobj.GetArray("sellMarketItems");
-			OnSaleRefreshTime = DateTime.Parse (jsonobj.GetString("lastRefreshTime"));
+			OnSaleRefreshTime = DateTime.Parse (jsonobj.GetString("lastRefreshTime"), CultureInfo.InvariantCulture);
 			saleMarketTime = (int)jsonobj.GetNumber("time");
 			foreach (JSONValue element in jsonarry)
 			{

@@ -413,19 +413,19 @@ namespace Boomlagoon.Localization {
 		}
 		public override string CustomizationHeroTinyHatOneal(params object[] parameters) {
 			if(parameters.Length != 0) {}
-			return "小小妳告訴我，頭帶的作用何在！_x000D_ \n _x000D_ \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
+			return "小小妳告訴我，頭帶的作用何在！ \n  \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
 		}
 		public override string CustomizationHeroTinyChestOneal(params object[] parameters) {
 			if(parameters.Length != 0) {}
-			return "NBA34號傳奇球衣，靈魂附體！_x000D_ \n _x000D_ \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
+			return "NBA34號傳奇球衣，靈魂附體！ \n  \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
 		}
 		public override string CustomizationHeroTinyHandOneal(params object[] parameters) {
 			if(parameters.Length != 0) {}
-			return "看我的三分球絕殺！_x000D_ \n _x000D_ \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
+			return "看我的三分球絕殺！ \n  \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
 		}
 		public override string CustomizationHeroTinyFootOneal(params object[] parameters) {
 			if(parameters.Length != 0) {}
-			return "這鞋得有多少號？51？52？_x000D_ \n _x000D_ \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
+			return "這鞋得有多少號？51？52？ \n  \n 籃球明星套裝效果：4件套裝備時，結算分數增加10%";
 		}
 		public override string AchievementTitleMoneyFlies(params object[] parameters) {
 			if(parameters.Length != 0) {}

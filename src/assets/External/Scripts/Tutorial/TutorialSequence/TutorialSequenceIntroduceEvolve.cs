@@ -45,9 +45,7 @@ public class TutorialSequenceIntroduceEvolve : CustomSequence
 		EvolvableCardDefinition cardDef = GetOpenedSlot ();
 		if (cardDef == null) {
 			Singleton<GameController>.Instance.ServerHandler.TutorialUnlockSlot ((bool succeeded) => {
-				if (succeeded) {
-					AdvanceActiveCustomSequenceCoroutine ();
-				}
+				AdvanceActiveCustomSequenceCoroutine ();
 			});
 
 			// We should be waiting for the server response to arrive...

@@ -42,7 +42,7 @@ public class TutorialSequenceUpgradeEvolveCard : CustomSequence
 		//choose an owned regular card near the center of the screen
 		Camera currentCamera = Camera.main;
 		float closestDistanceToCenter = float.MaxValue;
-		int index = 0;
+		int index = -1;
 		IEnumerable<string> ownedCards = Singleton<GameState>.Instance.OwnedCards.GetOwnedCardIds();
 		foreach (string ownedCard in ownedCards) {
 			CardDefinition def = CardDefinitions.GetDefinitionForCardId(ownedCard);

@@ -55,6 +55,7 @@ public class WeeklyMissionTutorialStart : CustomSequence
 
 		if (sequence != null && !missionCompleted && e == "TE_ScoreScreenDone") {
 			Singleton<CustomSequenceManager>.Instance.RestartTutorial(this);
+			Singleton<GameState>.Instance.CurrentWeeklyMissions.MissionCompletedListeners -= MissionCompleted;
 			GameObject.Destroy(gameObject);
 		}
 

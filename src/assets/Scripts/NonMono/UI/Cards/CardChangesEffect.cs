@@ -141,7 +141,7 @@ public class CardChangesEffect : MonoBehaviour
 			vis = afterAnimationParticlesRare; 
 			break;
 		case CardDefinition.CardType.Epic:
-			vis = afterAnimationParticlesRare; 
+			vis = afterAnimationParticlesEpic; 
 			break;
 		case CardDefinition.CardType.Legendary:
 			vis = afterAnimationParticlesLegendary; 
