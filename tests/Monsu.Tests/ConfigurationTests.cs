@@ -53,6 +53,33 @@ namespace Monsu.Tests
 		}
 
 		[Fact]
+		public void TheServersMergesReplaceTheCataloguesAndAnItemItDoesNotKnowIsPassedOver()
+		{
+			JSONObject settings = JSONObject.Parse(SettingsProvider.Instance.GenerateJsonObject().ToString());
+			settings.GetArray("customization").Add(JSONObject.Parse("{\"name\":\"hat_of_a_later_version\",\"price\":5,\"currency\":\"COINS\"}"));
+			settings.GetArray("cardEvolves")[0].Obj.Add("requirement1", "6");
+
+			config.LoadDataFromJson(settings);
+
+			Assert.Equal(new[] { "6", "17", "14" }, ((EvolvableCardDefinition)CardDefinitions.GetDefinitionForCardId("41")).CardsRequiredForMerge);
+			config.LoadDataFromJson(SettingsProvider.Instance.GenerateJsonObject());
+		}
+
+		[Fact]
+		public void NoticesAlreadyShownAreNotShownAgain()
+		{
+			GameConfigurationData.NoticeVer = 0;
+			JSONArray notices = JSONArray.Parse("[{\"text\":\"b\",\"rev\":\"3\"},{\"text\":\"a\",\"rev\":\"1\"}]");
+			config.LoadNotices(notices);
+			Assert.Equal(2, config.GetNotices().Count);
+
+			config.LoadNotices(notices);
+
+			Assert.Empty(config.GetNotices());
+			Assert.Equal(3, GameConfigurationData.NoticeVer);
+		}
+
+		[Fact]
 		public void UpgradeCostsGoByLevelAndType()
 		{
 			Assert.Equal(4, config.GetAvailableCardUpgradeLevelUpCount());

@@ -60,6 +60,26 @@ namespace Monsu.Tests
 
 			Assert.Equal(2, first.touches.Count);
 			Assert.Equal(new[] { "start", "end True" }, overriding.touches);
+			overriding.enabled = false;
+			Program.Touch("first", 0, 0);
+			Assert.Equal(4, first.touches.Count);
+		}
+
+		[Fact]
+		public void ATouchThatEndsWhileInputIsOffStillEnds()
+		{
+			WorldTarget target = new GameObject("target").AddComponent<WorldTarget>();
+			target.transform.position = new Vector3(0, 4.6f, 0);
+			Vector2 place = Camera.main.WorldToScreenPoint(target.transform.position);
+
+			Input.SetTouches(new Touch { fingerId = 0, position = place, phase = TouchPhase.Began });
+			Engine.Step();
+			MainMenuController.Instance.disableInput.InputEnabled = false;
+			Input.SetTouches(new Touch { fingerId = 0, position = place, phase = TouchPhase.Ended });
+			Engine.Step();
+			MainMenuController.Instance.disableInput.InputEnabled = true;
+
+			Assert.Equal(new[] { "start", "end True" }, target.touches);
 		}
 
 		[Fact]
@@ -75,6 +95,19 @@ namespace Monsu.Tests
 			list.StartCoroutine(list.ScrollTo(new Vector3(0, 8, 0), 0.5f));
 			Engine.Run(1);
 			Assert.Equal(-3, GameObject.Find("Mission15").transform.position.y, 2);
+		}
+
+		[Fact]
+		public void AListThatMovesDownwardsMovesOnItsAxisAlone()
+		{
+			SpringyList list = new GameObject("down").AddComponent<SpringyList>();
+			list.movementAxis = new Vector3(0, -1, 0);
+			list.InitializeSpringyList();
+
+			list.GetComponent<Rigidbody>().velocity = new Vector3(1, -1, 0);
+			Engine.Run(0.2f);
+
+			Assert.Equal(0, list.transform.position.x);
 		}
 	}
 }

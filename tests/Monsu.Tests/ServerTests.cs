@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using Boomlagoon.JSON;
+using Monsu.Player;
 using Server.Functions;
 using Xunit;
 
@@ -262,6 +264,14 @@ namespace Monsu.Tests
 			Assert.True(Coins() > coins);
 			Assert.Equal(Coins(), success.GetObject("gameState").GetNumber("coins"));
 			Assert.Equal("claimed already", Json(OpEventHandler.Instance.OnClaimReward(claim)).GetString("result"));
+
+			BoomPrefs.SetString("opEventsServer", "[{\"eventId\":6000001,\"progress\":3,\"claimed\":true,\"expired\":false,\"access_time\":\""
+				+ DateTime.Now.AddDays(-8).ToString(CultureInfo.InvariantCulture) + "\"}]");
+			Fresh.Reload();
+			OpEventHandler.Instance.updateProgress(OpEventDefine.BUY_CARD, 1);
+			Assert.Equal("not complete", Json(OpEventHandler.Instance.OnClaimReward(claim)).GetString("result"));
+			OpEventHandler.Instance.updateProgress(OpEventDefine.BUY_CARD, QQLocalConfigManager.Instance.qqConfigEventGroups.GetEventByEventId(6000001).value);
+			Assert.Equal("claim successfully", Json(OpEventHandler.Instance.OnClaimReward(claim)).GetString("result"));
 		}
 
 		[Fact]
@@ -280,6 +290,13 @@ namespace Monsu.Tests
 			Assert.Equal(gems + QQLocalConfigManager.Instance.qqConfigEventGroups.GetEventByEventId(8000001).rewardList[0].Amount, Json(www.text).GetObject("gameState").GetNumber("gems"));
 			OpEventHandler.Instance.OnGetMonthCard(null, out www);
 			Assert.Equal("{\"haveMonthCard\":true,\"todayClaimed\":true,\"leftDays\":29}", www.text);
+
+			BoomPrefs.SetString("opEventsServer", "[{\"eventId\":8000001,\"progress\":30,\"claimed\":false,\"expired\":true,\"access_time\":\""
+				+ DateTime.Now.AddDays(-2).ToString(CultureInfo.InvariantCulture) + "\"}]");
+			Fresh.Reload();
+			OpEventHandler.Instance.updateProgress(OpEventDefine.MONTH_CARD, 0);
+			OpEventHandler.Instance.OnClaimMonthCard(null, out www);
+			Assert.True(Json(www.text).ContainsKey("gameState"));
 		}
 
 		[Fact]
@@ -304,6 +321,31 @@ namespace Monsu.Tests
 			JSONObject nextWeek = SellMarketManager.Instance.GenerateJsonObject();
 			Assert.Equal(2, nextWeek.GetNumber("time"));
 			Assert.Equal(new[] { "5", "6", "7", "8" }, nextWeek.GetArray("sellMarketItems").Select(i => i.Obj.GetString("id")).OrderBy(i => i));
+		}
+
+		[Fact]
+		public void DatesSavedUnderOneCultureAreReadUnderAnother()
+		{
+			CultureInfo korean = (CultureInfo)CultureInfo.InvariantCulture.Clone();
+			korean.DateTimeFormat.ShortDatePattern = "yyyy. M. d.";
+			korean.DateTimeFormat.LongTimePattern = "tt h:mm:ss";
+			korean.DateTimeFormat.AMDesignator = "오전";
+			korean.DateTimeFormat.PMDesignator = "오후";
+			CultureInfo.CurrentCulture = korean;
+			try
+			{
+				MainMenuScene.Load();
+				OpEventHandler.Instance.OnClaimCheckinReward(null);
+			}
+			finally
+			{
+				CultureInfo.CurrentCulture = CultureInfo.InvariantCulture;
+			}
+
+			Fresh.Reload();
+
+			Assert.Equal(1, SellMarketManager.Instance.GenerateJsonObject().GetNumber("time"));
+			Assert.True(Json(OpEventHandler.Instance.OnGetCheckin(null)).GetBoolean("todayChecked"));
 		}
 
 		[Fact]

@@ -83,6 +83,19 @@ namespace Monsu.Tests
 		}
 
 		[Fact]
+		public void APackThatTheServerRefusesCountsNoBuyForTheEvents()
+		{
+			MainMenuScene.Load();
+			bool? bought = null;
+
+			GameController.Instance.ServerHandler.BuyCardPack("noSuchPack", (cards, success) => bought = success);
+			Engine.Step();
+
+			Assert.False(bought);
+			Assert.DoesNotContain("\"eventId\":6000001", OpEventHandler.Instance.GenerateJsonArray().ToString());
+		}
+
+		[Fact]
 		public void OneCardGoesInEachSlotAndTheHerosForbiddenCardsAreRefused()
 		{
 			MainMenuScene.Load();
@@ -122,6 +135,14 @@ namespace Monsu.Tests
 			Assert.False(views.ViewSwitchAllowed);
 			Engine.Run(views.switchTime);
 			Assert.True(views.ViewSwitchAllowed);
+			Assert.Equal(new[] { "CardView" }, views.views.Where(v => v.gameObject.activeSelf).Select(v => v.name));
+
+			MainMenuController.Instance.ShowView(2);
+			Engine.Run(views.switchTime / 2);
+			MainMenuController.Instance.ShowView(1);
+			Engine.Run(views.switchTime * 0.75f);
+			Assert.False(views.ViewSwitchAllowed);
+			Engine.Run(views.switchTime);
 			Assert.Equal(new[] { "CardView" }, views.views.Where(v => v.gameObject.activeSelf).Select(v => v.name));
 		}
 

@@ -1,4 +1,5 @@
 using System.Linq;
+using System.Reflection;
 using Monsu.Player;
 using Server.Functions;
 using UnityEngine;
@@ -229,6 +230,8 @@ namespace Monsu.Tests
 
 			Assert.Equal(GameController.RunningSceneName, Application.loadedLevelName);
 			Assert.Equal("HeroView", MainMenuController.Instance.viewController.CurrentActiveView.name);
+			Program.OutsideEvent("TE_ScoreScreenDone");
+			Assert.Null(typeof(MissionManager).GetField("MissionCompletedListeners", BindingFlags.Instance | BindingFlags.NonPublic).GetValue(GameState.Instance.CurrentWeeklyMissions));
 		}
 	}
 }
