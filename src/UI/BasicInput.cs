@@ -2,7 +2,7 @@ using System.Collections.Generic;
 using System.Linq;
 using UnityEngine;
 
-// Keeps the receivers that take its touches; while its own input is disabled, they take none.
+// Keeps the receivers that take its touches; while its own input is disabled, they take no new touch.
 public class BasicInput : BasicInputReceiver
 {
 	private readonly List<IInputReceiver> receivers = new List<IInputReceiver>();
