@@ -41,7 +41,7 @@ public class TutorialSequenceConsumables : CustomSequence
         if (GameController.CurrentGameMode != GameController.GameMode.Mission)
             return false;               
 
-        //check if any of the consumables is present on the save, if so we do not want this orbit to activate
+        //check if any of the consumables is present on the save, if so we do not want this sequence to activate
         //(for example player is about to leave tutorial missions. everything above would be the start of some mission that player wouldn't want to waste)
         foreach (ConsumablesStorage.ConsumableType type in Enum.GetValues(typeof(ConsumablesStorage.ConsumableType)))
         {
@@ -52,10 +52,10 @@ public class TutorialSequenceConsumables : CustomSequence
         }
 
         //earliest available consumable, so that we can give it for free
-        bool hasKarma = GameState.Instance.CurrentWeeklyMissions.CurrentActiveMissionIndex >= 5;
+        bool firstConsumableUnlocked = GameState.Instance.CurrentWeeklyMissions.CurrentActiveMissionIndex >= 5;
 
         if (eventName == "TE_ConsumableDialogBecameVisible" &&
-            hasKarma)
+            firstConsumableUnlocked)
         {
             return true;
         }

@@ -46,8 +46,8 @@ public class TutorialSequenceUpgradeCard : CustomSequence
 
 		//do we have any non-evolve cards below max level
 		bool foundACardToUpgrade = false;
-		IEnumerable<string> ownedDefinitions = Singleton<GameState>.Instance.OwnedCards.GetOwnedCardIds ();
-		foreach (string id in ownedDefinitions) {
+		IEnumerable<string> ownedCardIds = Singleton<GameState>.Instance.OwnedCards.GetOwnedCardIds ();
+		foreach (string id in ownedCardIds) {
 			CardDefinition def = CardDefinitions.GetDefinitionForCardId (id);
 			if (Singleton<GameState>.Instance.GetCardLevel (def.ID) < Singleton<GameState>.Instance.GetCardsMaxLevel ()
 			    && (! (def is EvolvableCardDefinition))) {

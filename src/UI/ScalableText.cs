@@ -106,11 +106,9 @@ public class ScalableText : MonoBehaviour
         if (originalScale != Vector3.zero)
             textMesh.transform.localScale = originalScale;
 
-        BoundingBox bbox = boundingBox;
-
         text = MakeTextUtf8Compatible(text);
 
-        Bounds bounds = bbox.WorldSpaceBounds;
+        Bounds bounds = boundingBox.WorldSpaceBounds;
 
         if (bounds.size.x <= 0 || bounds.size.y <= 0)
         {

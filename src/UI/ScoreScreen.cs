@@ -31,7 +31,7 @@ public class ScoreScreenUpgradeView : MonoBehaviour
 
 	private IEnumerator PlayUpgrade(CardUIEntry card)
 	{
-		CardChangesEffect effect = Instantiate(effectPrefab) as CardChangesEffect;
+		CardChangesEffect effect = Instantiate(effectPrefab);
 		yield return effect.StartCoroutine(effect.UpgradeSequence(card));
 	}
 }

@@ -87,8 +87,7 @@ namespace UnityEngine
 			{
 				return;
 			}
-			bool active = gameObjectValue.activeInHierarchy;
-			if (active && !awoken)
+			if (gameObjectValue.activeInHierarchy && !awoken)
 			{
 				awoken = true;
 				Send(Message.Awake);

@@ -21,7 +21,7 @@ public class BasicCardInfo : MonoBehaviour
 	public static BasicCardInfo CreateCardFromDefinition(string id, CardPrefabsList prefabs, int count = -1)
 	{
 		CardDefinition def = CardDefinitions.GetDefinitionForCardId(id);
-		GameObject card = Instantiate(prefabs.GetPrefabForCardType(def.Type).cardFrontSide) as GameObject;
+		GameObject card = Instantiate(prefabs.GetPrefabForCardType(def.Type).cardFrontSide);
 		BasicCardInfo info = card.GetComponent<BasicCardInfo>();
 		info.SetData(def, count);
 		return info;

@@ -29,7 +29,7 @@ public class CardsAcquiredToCollectionSequence : MonoBehaviour
 			CardDefinition def = CardDefinitions.GetDefinitionForCardId(id);
 			GameController.Instance.isNew.Remove(id);
 			cardView.RefreshCard(def, true);
-			CardChangesEffect effect = Instantiate(effectPrefab) as CardChangesEffect;
+			CardChangesEffect effect = Instantiate(effectPrefab);
 			yield return effect.StartCoroutine(effect.NewSequence(cardView.GetCardEntryForIndex(def.Index)));
 		}
 		cardView.SetCardsNotYetKnown(null);
@@ -104,7 +104,7 @@ public class UpgradeSequence : MonoBehaviour
 
 	private IEnumerator PlayUpgrade(Action upgraded)
 	{
-		CardChangesEffect effect = Instantiate(effectPrefab) as CardChangesEffect;
+		CardChangesEffect effect = Instantiate(effectPrefab);
 		yield return effect.StartCoroutine(effect.UpgradeSequence(cardPos.GetComponentInChildren<CardUIEntry>()));
 		upgraded();
 	}

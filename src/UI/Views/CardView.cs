@@ -88,7 +88,7 @@ public class CardView : SwitchableView
 	public AudioClip showCardDetailsAudio;
 	protected static int lastFocusIndex = -1;
 
-	private List<string> currencyCantEquipCards = new List<string>(); 
+	private List<string> currentCantEquipCards = new List<string>(); 
 
 	public AnimationClip cardViewListInAnimation;
 	public AnimationClip cardViewListOutAnimation;
@@ -122,7 +122,7 @@ public class CardView : SwitchableView
 		{
 			ReInitialize();
 		}
-		this.currencyCantEquipCards = Singleton<GameState>.Instance.ConfigurationData.HeroCannotEquipedCards[Singleton<GameState>.Instance.EquippedCard];
+		this.currentCantEquipCards = Singleton<GameState>.Instance.ConfigurationData.HeroCannotEquipedCards[Singleton<GameState>.Instance.EquippedCard];
 		this.CheckEquippedCards();
 		this.CreateLock();
 	}
@@ -538,7 +538,7 @@ public class CardView : SwitchableView
 		
 		if(equip)
 		{
-			newEntry = Instantiate(inUseCard) as CardUIEntry;
+			newEntry = Instantiate(inUseCard);
 			newEntry.InputEnabled = false;
 			newEntry.Info.SetData(cardDef, -1);
 		}
@@ -639,7 +639,7 @@ public class CardView : SwitchableView
 
 	public CardLayout GetLayout(CardViewLayout layout)
 	{
-		return layout == CardViewLayout.List ? (CardLayout)zoomedLayout : collectionLayout;
+		return layout == CardViewLayout.List ? zoomedLayout : collectionLayout;
 	}
 	
 	protected void SetupView()
@@ -747,8 +747,8 @@ public class CardView : SwitchableView
 		foreach(string cardId in selectedCards)
 		{
 			CardDefinition cardDef = CardDefinitions.GetDefinitionForCardId(cardId);
-			CardUIEntry newEntry = SetupEquippedGraphicsForCard(cardDef.Index, value);
-			UnityEngine.Object.Destroy(newEntry.gameObject);
+			CardUIEntry replacedEntry = SetupEquippedGraphicsForCard(cardDef.Index, value);
+			UnityEngine.Object.Destroy(replacedEntry.gameObject);
 		}
 		
 		GetLayout(ActiveLayout).RefreshCards(true);
@@ -804,13 +804,13 @@ public class CardView : SwitchableView
 		switch(def.Type)
 		{
 		case CardDefinition.CardType.Useless:
-			return Instantiate(notFoundUseless) as CardUIEntry;
+			return Instantiate(notFoundUseless);
 		case CardDefinition.CardType.Common:
-			return Instantiate(notFoundCommon) as CardUIEntry;
+			return Instantiate(notFoundCommon);
 		case CardDefinition.CardType.Rare:
-			return Instantiate(notFoundRare) as CardUIEntry;
+			return Instantiate(notFoundRare);
 		case CardDefinition.CardType.Epic:
-			return Instantiate(notFoundEpic) as CardUIEntry;
+			return Instantiate(notFoundEpic);
 		case CardDefinition.CardType.Legendary:
 			return CreateSlotWithExtraGraphics(def);
 		case CardDefinition.CardType.Ultimate:
@@ -824,30 +824,29 @@ public class CardView : SwitchableView
 	protected CardUIEntry CreateSlotWithExtraGraphics(CardDefinition def)
 	{
 		CardSlotManager slotManager = Singleton<GameState>.Instance.CardSlotManager;
-		EvolvableCardDefinition mdef = def as EvolvableCardDefinition;
-		if(mdef.Type == CardDefinition.CardType.Legendary)
+		EvolvableCardDefinition evolvableDef = def as EvolvableCardDefinition;
+		if(evolvableDef.Type == CardDefinition.CardType.Legendary)
 		{
 			if(!slotManager.AreCardSlotsVisibleToPlayer())
 			{
-				return Instantiate(legendarySlotHidden) as CardUIEntry;				
+				return Instantiate(legendarySlotHidden);				
 			}
 		}
-		else if(mdef.Type == CardDefinition.CardType.FireHero)
+		else if(evolvableDef.Type == CardDefinition.CardType.FireHero)
 		{
 			// check whether required hero card is owned
 			FireHeroCardDefinition cardDefHero = def as FireHeroCardDefinition;
 			if(Singleton<GameController>.Instance.GetOwnedCards().GetCardCount(cardDefHero.EquipedHero) <= 0)
 			{
-				CardUIEntry cardFire = Instantiate(ultimateSlotHidden) as CardUIEntry;
-				FireHeroCardDefinition cardDefHex = (FireHeroCardDefinition)def;
-				((EvolvableCardInfo)cardFire.Info).lockText.Text = UtilityFunctions.GetLocalizedStringForIdentifier(cardDefHex.LockDescId);
+				CardUIEntry cardFire = Instantiate(ultimateSlotHidden);
+				((EvolvableCardInfo)cardFire.Info).lockText.Text = UtilityFunctions.GetLocalizedStringForIdentifier(cardDefHero.LockDescId);
 				return cardFire;
 			}
 		}
 		else
 		{
 			bool ownAllRequiredCards = true;
-			string[] cardsRequired = mdef.CardsRequiredForMerge;
+			string[] cardsRequired = evolvableDef.CardsRequiredForMerge;
 			foreach(String requiredCardId in cardsRequired)
 			{
 				if(Singleton<GameState>.Instance.OwnedCards.GetCardCount(requiredCardId) <= 0)
@@ -859,7 +858,7 @@ public class CardView : SwitchableView
 
 			if(!ownAllRequiredCards)
 			{
-				CardUIEntry cardUlt = Instantiate(ultimateSlotHidden) as CardUIEntry;
+				CardUIEntry cardUlt = Instantiate(ultimateSlotHidden);
 				((EvolvableCardInfo)cardUlt.Info).lockText.Text = UtilityFunctions.GetLocalizedStringForIdentifier("CardEvolveUltimateRequirement");
 				return cardUlt;
 			}
@@ -869,19 +868,19 @@ public class CardView : SwitchableView
 		switch(def.Type)
 		{
 		case CardDefinition.CardType.Legendary:
-			newInstance = (slotOpened) ? Instantiate(legendarySlotOpen) as CardUIEntry : Instantiate(legendarySlotClosed) as CardUIEntry;
+			newInstance = (slotOpened) ? Instantiate(legendarySlotOpen) : Instantiate(legendarySlotClosed);
 			break;
 		case CardDefinition.CardType.Ultimate:
-			newInstance = (slotOpened) ? Instantiate(ultimateSlotOpen) as CardUIEntry : Instantiate(ultimateSlotClosed) as CardUIEntry;
+			newInstance = (slotOpened) ? Instantiate(ultimateSlotOpen) : Instantiate(ultimateSlotClosed);
 			break;
 		case CardDefinition.CardType.FireHero:
-			newInstance = Instantiate(ultimateSlotOpen) as CardUIEntry;
+			newInstance = Instantiate(ultimateSlotOpen);
 			break;
 		}
 
 
-		if (newInstance != null && mdef != null && mdef.AdditionalCardSlotGraphics != null && additionalCardSlotVisualsDict.ContainsKey(mdef.AdditionalCardSlotGraphics)) {
-			GameObject additionalGraphics = Instantiate(additionalCardSlotVisualsDict[mdef.AdditionalCardSlotGraphics]) as GameObject;
+		if (newInstance != null && evolvableDef != null && evolvableDef.AdditionalCardSlotGraphics != null && additionalCardSlotVisualsDict.ContainsKey(evolvableDef.AdditionalCardSlotGraphics)) {
+			GameObject additionalGraphics = Instantiate(additionalCardSlotVisualsDict[evolvableDef.AdditionalCardSlotGraphics]);
 			additionalGraphics.transform.parent = newInstance.transform;
 			additionalGraphics.transform.localPosition = Vector3.zero;
 		}
@@ -889,17 +888,17 @@ public class CardView : SwitchableView
 		return newInstance;
 	}
 	
-	protected void AddCard(CardUIEntry cb, bool destroyOld = true)
+	protected void AddCard(CardUIEntry entry, bool destroyOld = true)
 	{
-		int index = cb.Info.CardLayoutIndex;
-		cb.transform.parent = cardParent;
+		int index = entry.Info.CardLayoutIndex;
+		entry.transform.parent = cardParent;
 		if(cards.ContainsKey(index) && destroyOld)
 		{
-			UtilityFunctions.CopyTransform(cards[index].transform, cb.transform);
+			UtilityFunctions.CopyTransform(cards[index].transform, entry.transform);
 			UnityEngine.Object.Destroy(cards[index].gameObject);
 			cards.Remove(index);
 		}
-		cards[index] = cb;
+		cards[index] = entry;
 	}
 	
 	protected void TryShowOfferBundleButton()
@@ -932,7 +931,7 @@ public class CardView : SwitchableView
 
 	private bool CheckCanEquip(CardDefinition card)
 	{
-		if (this.currencyCantEquipCards.Contains(card.ID)) {
+		if (this.currentCantEquipCards.Contains(card.ID)) {
 			return false;
 		}
 
@@ -967,7 +966,7 @@ public class CardView : SwitchableView
 	{
 		foreach(KeyValuePair<int, CardUIEntry> card in this.cards)
 		{
-			if(this.currencyCantEquipCards.Contains(card.Value.Info.Definition.ID))
+			if(this.currentCantEquipCards.Contains(card.Value.Info.Definition.ID))
 			{
 				int count = Singleton<GameState>.Instance.OwnedCards.GetCardCount(card.Value.Info.Definition.ID);
 
