@@ -134,7 +134,7 @@ namespace Monsu.Tests
 			CardStorage.Instance.OnCardBuyCard(evolve.requirement1, 5);
 			CardStorage.Instance.OnCardBuyCard(evolve.requirement2, 6);
 			CardStorage.Instance.OnCardBuyCard(evolve.requirement3, 5);
-			Dictionary<string, JSONObject> cards = Cards(Json(CardStorage.Instance.OnCardEvovle(Json("{\"cardId\":\"41\"}"))));
+			Dictionary<string, JSONObject> cards = Cards(Json(CardStorage.Instance.OnCardEvolve(Json("{\"cardId\":\"41\"}"))));
 
 			Assert.Equal(1, cards["41"].GetNumber("amount"));
 			Assert.False(cards.ContainsKey(evolve.requirement1));
@@ -176,7 +176,7 @@ namespace Monsu.Tests
 		{
 			ConsumableStorage.Instance.AddConsumables("dashBoostConsumable");
 			ConsumableStorage.Instance.AddConsumables("dashBoostConsumable", 2);
-			ConsumableStorage.Instance.ReduceCunsumables(JSONArray.Parse(
+			ConsumableStorage.Instance.ReduceConsumables(JSONArray.Parse(
 				"[{\"consumableId\":\"dashBoostConsumable\",\"amount\":4},{\"consumableId\":\"dashBoostConsumable\",\"amount\":2},{\"consumableId\":\"magnetBoostConsumable\",\"amount\":1}]"));
 
 			Assert.Equal("[{\"consumableId\":\"dashBoostConsumable\",\"amount\":1}]", ConsumableStorage.Instance.GenerateJsonArray().ToString());

@@ -102,37 +102,37 @@ namespace Server.Functions
 		
 		public System.Object GenerateUseNumJsonArray()
 		{
-			JSONArray csonList = new JSONArray();
+			JSONArray jsonList = new JSONArray();
 			foreach (KeyValuePair<string, double> item in cardUsedNum)
 			{
 				JSONObject card = new JSONObject();
 				card.Add("id", item.Key);
 				card.Add("num", item.Value);
-				csonList.Add(card);
+				jsonList.Add(card);
 			}
-			return csonList;
+			return jsonList;
 		}
 		
 		public JSONArray GenerateNewJsonArray()
 		{
-			JSONArray csonList = new JSONArray();
+			JSONArray jsonList = new JSONArray();
 			for (int i = 0; i < newCards.Count; ++i)
 			{
-				csonList.Add(newCards[i]);
+				jsonList.Add(newCards[i]);
 			}
-			return csonList;
+			return jsonList;
 		}
 		
 		public JSONArray GenerateJsonArray()
 		{
-			JSONArray csonList = new JSONArray();
-			foreach (KeyValuePair<string, QQLocalServerCardData> _card in ownedCards)
+			JSONArray jsonList = new JSONArray();
+			foreach (KeyValuePair<string, QQLocalServerCardData> entry in ownedCards)
 			{
-				QQLocalServerCardData card = _card.Value;
+				QQLocalServerCardData card = entry.Value;
 				JSONObject cardj = card.GenerateJson();
-				csonList.Add(cardj);
+				jsonList.Add(cardj);
 			}
-			return csonList;
+			return jsonList;
 		}
 		
 		public JSONArray FilterOwnedCards(JSONArray chosenCards)
@@ -418,12 +418,12 @@ namespace Server.Functions
 			return true;
 		}
 
-		private int GetCardCount(string cardType)
+		private int GetCardCount(string packId)
 		{
 			Dictionary<string, QQLocalConfigPurchaseDef> purchaseDefsDict = QQLocalConfigManager.Instance.qqConfigPurshaseDefs.purchaseDefsDict;
-			if (purchaseDefsDict.ContainsKey(cardType))
+			if (purchaseDefsDict.ContainsKey(packId))
 			{
-				QQLocalConfigPurchaseDef entry = purchaseDefsDict[cardType];
+				QQLocalConfigPurchaseDef entry = purchaseDefsDict[packId];
 				return (int)entry.amount;
 			}
 			return 0;
@@ -462,7 +462,7 @@ namespace Server.Functions
 			packCard.Add(staticCard);
 			for (int i = 1; i < cardCount; )
 			{
-				bool isExist = true;
+				bool isNew = true;
 				QQLocalConfigCard card = GetOnePackCard(string.Empty);
 				if (card == null)
 				{
@@ -472,10 +472,10 @@ namespace Server.Functions
 				{
 					if (temp.id == card.id)
 					{
-						isExist = false;
+						isNew = false;
 					}
 				}
-				if (isExist)
+				if (isNew)
 				{
 					packCard.Add(card);
 					++i;
@@ -500,7 +500,7 @@ namespace Server.Functions
 			packCard.Add(staticCard);
 			for (int i = 1; i < cardCount; )
 			{
-				bool isExist = true;
+				bool isNew = true;
 				QQLocalConfigCard card = GetOnePackCard("j");
 				if (card == null)
 				{
@@ -510,10 +510,10 @@ namespace Server.Functions
 				{
 					if (temp.id == card.id)
 					{
-						isExist = false;
+						isNew = false;
 					}
 				}
-				if (isExist)
+				if (isNew)
 				{
 					packCard.Add(card);
 					++i;
@@ -549,20 +549,20 @@ namespace Server.Functions
 			return null;
 		}
 		
-		public void AddCard(string cardId, double amout)
+		public void AddCard(string cardId, double amount)
 		{
-			AddCard(cardId, (int)amout);
+			AddCard(cardId, (int)amount);
 		}
 		
 		public void PaseLuckyPack()
 		{
 			QQLocalConfigReward reward = QQLocalConfigManager.Instance.qqConfigRewards.rewardsDict["TutorialLuckyPack"];
 			newCards = new List<string>();
-			string[] senventyPercentCardConfigIds = reward.rewardId.Split(',');
-			for (int j = 0; j < senventyPercentCardConfigIds.Length; ++j)
+			string[] luckyPackCardIds = reward.rewardId.Split(',');
+			for (int j = 0; j < luckyPackCardIds.Length; ++j)
 			{
-				this.AddCard(senventyPercentCardConfigIds[j], 1);
-				newCards.Add(senventyPercentCardConfigIds[j]);
+				this.AddCard(luckyPackCardIds[j], 1);
+				newCards.Add(luckyPackCardIds[j]);
 			}
 		}
 		
@@ -668,7 +668,7 @@ namespace Server.Functions
 			return repBody.ToString();
 		}
 		
-		public string OnCardEvovle(JSONObject paramJson)
+		public string OnCardEvolve(JSONObject paramJson)
 		{
 			string cardId = paramJson.GetString("cardId");
 			this.EvolveCard(cardId);

@@ -27,11 +27,11 @@ namespace Server.Functions
 			var json = BoomPrefs.GetString("ownedConsumablesServer");
 			if (!String.IsNullOrEmpty(json))
 			{
-				JSONArray csonList = JSONArray.Parse(json);
-				for (int i = 0; i < csonList.Length; i++)
+				JSONArray jsonList = JSONArray.Parse(json);
+				for (int i = 0; i < jsonList.Length; i++)
 				{
-					JSONObject csonItem = csonList[i].Obj;
-					ownedConsumables.Add(csonItem.GetString("consumableId"), csonItem.GetNumber("amount"));
+					JSONObject jsonItem = jsonList[i].Obj;
+					ownedConsumables.Add(jsonItem.GetString("consumableId"), jsonItem.GetNumber("amount"));
 				}
 			}
 		}
@@ -44,18 +44,18 @@ namespace Server.Functions
 		
 		public JSONArray GenerateJsonArray()
 		{
-			JSONArray csonList = new JSONArray();
+			JSONArray jsonList = new JSONArray();
 			foreach (KeyValuePair<string, double> entry in ownedConsumables)
 			{
-				JSONObject csonItem = new JSONObject();
-				csonItem.Add("consumableId", entry.Key);
-				csonItem.Add("amount", entry.Value);
-				csonList.Add(csonItem);
+				JSONObject jsonItem = new JSONObject();
+				jsonItem.Add("consumableId", entry.Key);
+				jsonItem.Add("amount", entry.Value);
+				jsonList.Add(jsonItem);
 			}
-			return csonList;
+			return jsonList;
 		}
 		
-		public void ReduceCunsumables(JSONArray usedConsumables)
+		public void ReduceConsumables(JSONArray usedConsumables)
 		{
 			for (int i = 0; i < usedConsumables.Length; ++i)
 			{
@@ -87,8 +87,7 @@ namespace Server.Functions
 			}
 			else
 			{
-				double num = this.ownedConsumables[name];
-				this.ownedConsumables[name] = num + amount;
+				this.ownedConsumables[name] += amount;
 			}
 		}
 	}

@@ -7,7 +7,7 @@ namespace Server.Functions
 	public class CustomizationStorage : BaseStorage
 	{
 		private static CustomizationStorage ms_this;
-		public Dictionary<string, double> ownedCustonmizations;
+		public Dictionary<string, double> ownedCustomizations;
 		
 		public static CustomizationStorage Instance
 		{
@@ -23,14 +23,14 @@ namespace Server.Functions
 		
 		public CustomizationStorage()
 		{
-			ownedCustonmizations = new Dictionary<string, double>();
+			ownedCustomizations = new Dictionary<string, double>();
 			var customizationJson = BoomPrefs.GetString("customizationsServer");
 			if (!String.IsNullOrEmpty(customizationJson))
 			{
-				JSONObject ownedCustonmizationsJson = JSONObject.Parse(customizationJson);
-				foreach (KeyValuePair<string, JSONValue> entry in ownedCustonmizationsJson)
+				JSONObject ownedCustomizationsJson = JSONObject.Parse(customizationJson);
+				foreach (KeyValuePair<string, JSONValue> entry in ownedCustomizationsJson)
 				{
-					ownedCustonmizations.Add(entry.Key, entry.Value.Number);
+					ownedCustomizations.Add(entry.Key, entry.Value.Number);
 				}
 			}
 		}
@@ -44,7 +44,7 @@ namespace Server.Functions
 		public JSONObject GenerateJsonObject()
 		{
 			JSONObject result = new JSONObject();
-			foreach (KeyValuePair<string, double> entry in ownedCustonmizations)
+			foreach (KeyValuePair<string, double> entry in ownedCustomizations)
 			{
 				result.Add(entry.Key, entry.Value);
 			}
@@ -53,9 +53,9 @@ namespace Server.Functions
 		
 		public void AddNewCustomization(string name)
 		{
-			if (!this.ownedCustonmizations.ContainsKey(name))
+			if (!this.ownedCustomizations.ContainsKey(name))
 			{
-				this.ownedCustonmizations.Add(name, 1);
+				this.ownedCustomizations.Add(name, 1);
 			}
 		}
 	}

@@ -10,8 +10,8 @@ namespace Server.Functions
 		
 		public JSONArray GenerateJsonArray()
 		{
-			JSONArray csonList = new JSONArray();
-			return csonList;
+			JSONArray jsonList = new JSONArray();
+			return jsonList;
 		}
 	}
 }

@@ -12,10 +12,10 @@ namespace Server.Functions
             string opEvents = BoomPrefs.GetString("opEventsServer");
             if (!string.IsNullOrEmpty(opEvents))
             {                
-                JSONArray jsonObject = JSONArray.Parse(opEvents);
-                for(int index = 0; index < jsonObject.Length; index++)
+                JSONArray jsonEvents = JSONArray.Parse(opEvents);
+                for(int index = 0; index < jsonEvents.Length; index++)
                 {
-                    JSONObject jsonEvent = jsonObject[index].Obj;
+                    JSONObject jsonEvent = jsonEvents[index].Obj;
                     OpEventElement opEventElement = new OpEventElement();
                     opEventElement.event_id = jsonEvent.GetNumber("eventId");
                     opEventElement.progress = jsonEvent.GetNumber("progress");
@@ -271,11 +271,11 @@ namespace Server.Functions
                     float num = ran.Next (0,10);
                     if (num >= 5f)
                     {
-                        card = (QQLocalConfigCard)CardStorage.Instance.GetOnePackCardByType ("e");
+                        card = CardStorage.Instance.GetOnePackCardByType ("e");
                     }
                     else
                     {
-                        card = (QQLocalConfigCard)CardStorage.Instance.GetOnePackCardByType ("r");
+                        card = CardStorage.Instance.GetOnePackCardByType ("r");
                     }
 
                     qqMissionReward.CardID = card.id;
@@ -451,7 +451,7 @@ namespace Server.Functions
                                 opEvent.claim = true;
                                 //resend claimed reward as response to front-end
                                 List<string> cardIdList = null;
-                                bool cardBoostConsumableRewardFlag = false;
+                                bool consumableRewardFlag = false;
                                 foreach(QQBaseReward br in qqEvent.rewardList)
                                 {
                                     QQMissionReward qqMissionReward = CommitOpEventReward(br); 
@@ -467,7 +467,7 @@ namespace Server.Functions
                                             || qqMissionReward.Type.Equals("magnetBoostConsumable") || qqMissionReward.Type.Equals("dashBoostConsumable") 
                                             || qqMissionReward.Type.Equals("powerupBoostConsumable"))
                                     {
-                                        cardBoostConsumableRewardFlag = true;
+                                        consumableRewardFlag = true;
                                     }
                                 }
                                 
@@ -482,7 +482,7 @@ namespace Server.Functions
                                     response.Add("newCards", jsonCardIdArray) ;
                                     response.Add("cards", CardStorage.Instance.GenerateJsonArray()) ;
                                 }
-                                if(cardBoostConsumableRewardFlag == true)
+                                if(consumableRewardFlag == true)
                                 {
                                     response.Add("ownedConsumables", ConsumableStorage.Instance.GenerateJsonArray()) ;
                                 }

@@ -28,7 +28,7 @@ namespace Server.Functions
                 }
                 time = jsonSellMarketState.GetNumber("time");
             }
-            CheckRefreshTimesRefreshTime();
+            CheckRefreshTime();
         }
         public static SellMarketManager Instance {
             get {
@@ -38,7 +38,7 @@ namespace Server.Functions
                 return ms_this;
             }
         }
-        public void CheckRefreshTimesRefreshTime()
+        public void CheckRefreshTime()
         {
             DateTime now = DateTime.UtcNow;
             TimeSpan sub=now - lastRefreshTime;
