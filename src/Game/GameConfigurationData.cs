@@ -65,14 +65,14 @@ public class GameConfigurationData{
 
 	public class Activity
 	{
-		public int activitiyId;
+		public int activityId;
 		public string Activitytype;
 		public int ActivityValue;			//Rule for this activity to claim reward
 		public List<ActivityReward> activityRewards = new List<ActivityReward>();//Rewards for this activity
 
 		public Activity(int id,string type ,int value,JSONArray rewards)
 		{
-			activitiyId = id;
+			activityId = id;
 			Activitytype = type;
 			ActivityValue = value;
 			GetRewards(rewards);
@@ -97,13 +97,13 @@ public class GameConfigurationData{
 
 	public class ActivityProgress		//record user's process for each activity
 	{
-		public int activitiyId;
+		public int activityId;
 		public int Progress;
 		public bool isClaimed;
 
 		public ActivityProgress(int id,int progress,bool isclaimed)
 		{
-			activitiyId = id;
+			activityId = id;
 			Progress = progress;
 			isClaimed = isclaimed;
 		}
@@ -111,7 +111,7 @@ public class GameConfigurationData{
 	public class ActivityGroup
 	{
 		public int ActivityGroupID;
-		public bool isActivity;
+		public bool isActive;
 		public string StartTime;
 		public string EndTime;
 		public string RefreshTime;
@@ -124,7 +124,7 @@ public class GameConfigurationData{
 		public ActivityGroup( int groupid, bool active,string starttime, string endtime,string refreshtime,string icon,string name,string title ,string description,string stamp,JSONArray events)
 		{
 			ActivityGroupID = groupid;
-			isActivity = active;
+			isActive = active;
 			StartTime = starttime;
 			EndTime = endtime;
 			RefreshTime = refreshtime;
@@ -242,7 +242,7 @@ public class GameConfigurationData{
 	private Dictionary<Wallet.Currency, string> currencyToIconMapping;
 
 	private Dictionary<PurchaseType, PurchaseData> purchaseData;
-	private List<Pair<int, BonusMissionRestartPrices>> missionsCompletedToPricesDictionary;
+	private List<Pair<int, BonusMissionRestartPrices>> missionsCompletedToPrices;
 
 	public GameConfigurationData() {
 		consumableToIconNameMapping = new Dictionary<ConsumablesStorage.ConsumableType, string> {
@@ -283,7 +283,7 @@ public class GameConfigurationData{
 	
 
 		purchaseData = new Dictionary<PurchaseType, PurchaseData>();
-		missionsCompletedToPricesDictionary = new List<Pair<int, BonusMissionRestartPrices>>();
+		missionsCompletedToPrices = new List<Pair<int, BonusMissionRestartPrices>>();
 		customizationItemCategories = new List<string>() { "arms", "head", "body", "feet" };
 
 		HeartsRegenerationTime = 60f;
@@ -309,9 +309,9 @@ public class GameConfigurationData{
 	/// NOTE: Returns null if no icon could be found.
 	/// </summary>
 	/// <returns>The icon name for consumable.</returns>
-	/// <param name="consumableName">Consumable name.</param>
-	public string GetIconNameForConsumable(ConsumablesStorage.ConsumableType consumableName) {
-		return consumableToIconNameMapping.ContainsKey(consumableName) ? consumableToIconNameMapping[consumableName] : null;
+	/// <param name="consumableType">Consumable name.</param>
+	public string GetIconNameForConsumable(ConsumablesStorage.ConsumableType consumableType) {
+		return consumableToIconNameMapping.ContainsKey(consumableType) ? consumableToIconNameMapping[consumableType] : null;
 	}
 
 	/// <summary>
@@ -416,13 +416,13 @@ public class GameConfigurationData{
 	public Pair<int,BonusMissionRestartPrices> GetRestartPriceAndType(int missionsCompleted)
 	{		
 		var pair = new Pair<int, BonusMissionRestartPrices>();
-		for(int i=0; i <= missionsCompletedToPricesDictionary.Count-1; i++)
+		for(int i=0; i <= missionsCompletedToPrices.Count-1; i++)
 		{
-			if(missionsCompletedToPricesDictionary[i].First>missionsCompleted)
+			if(missionsCompletedToPrices[i].First>missionsCompleted)
 			{
 				continue;
 			}
-			pair = missionsCompletedToPricesDictionary[i];		
+			pair = missionsCompletedToPrices[i];		
 		}
 		return pair;
 	}
@@ -757,13 +757,13 @@ public class GameConfigurationData{
 		foreach(var customizationElement in customizationItems) {
 			var itemName = customizationElement.Obj.GetString("name");
 			var price = (int)customizationElement.Obj.GetNumber("price");
-			var CoinType = UtilityFunctions.StringToEnum<Wallet.Currency>(customizationElement.Obj.GetString("currency"));
+			var currency = UtilityFunctions.StringToEnum<Wallet.Currency>(customizationElement.Obj.GetString("currency"));
 			if(!customizationItemDefinitions.ContainsKey(itemName)) {
 				continue;
 			}
 
 			customizationItemDefinitions[itemName].price = price;
-			customizationItemDefinitions[itemName].currency = CoinType;
+			customizationItemDefinitions[itemName].currency = currency;
 		}
 		
 	}
@@ -937,7 +937,7 @@ public class GameConfigurationData{
 			int amount = (int)element.Obj.GetNumber("Price");
 			var type = UtilityFunctions.StringToEnum<Wallet.Currency>(element.Obj.GetString("Currency"));
 			var restartPair = new Pair<int, BonusMissionRestartPrices>(missionNumber, new BonusMissionRestartPrices(amount, type));
-			missionsCompletedToPricesDictionary.Add(restartPair);
+			missionsCompletedToPrices.Add(restartPair);
 		}
 	}
 	
@@ -1003,12 +1003,12 @@ public class GameConfigurationData{
 		ActivityGroups.Clear();
 		if(response.ContainsKey("eventGroups"))
 		{
-			var obj=response.GetArray("eventGroups");
-			foreach(JSONValue element in obj)
+			var groups=response.GetArray("eventGroups");
+			foreach(JSONValue element in groups)
 			{
 				JSONObject data = element.Obj;
 				int groupid = (int)data.GetNumber("group");
-				bool activity = data.GetBoolean("active");
+				bool active = data.GetBoolean("active");
 				string starttime = data.GetString("startTime");
 				string endtime = data.GetString("endTime");
 				string refreshtime = data.GetString("refreshTime");
@@ -1025,7 +1025,7 @@ public class GameConfigurationData{
 				}
 				else
 				{
-					ActivityGroups.Add(new ActivityGroup(groupid,activity,starttime,endtime,refreshtime,icon,name,activitytitle,activitydescrip,stamp,events));
+					ActivityGroups.Add(new ActivityGroup(groupid,active,starttime,endtime,refreshtime,icon,name,activitytitle,activitydescrip,stamp,events));
 				}
 
 			}
@@ -1037,8 +1037,8 @@ public class GameConfigurationData{
 		ActivitiesProgress.Clear();
 		if(!response.ContainsKey("events"))
 			return false;
-		JSONArray obj = response.GetArray("events");
-		foreach(JSONValue element in obj)
+		JSONArray events = response.GetArray("events");
+		foreach(JSONValue element in events)
 		{
 			JSONObject data = element.Obj;
 			int eventId = (int)data.GetNumber("eventId");
@@ -1246,20 +1246,20 @@ public class GameConfigurationData{
 		}
 		else if (response.ContainsKey("blackMarketData"))
 		{
-			var Objects_1 = response.GetObject("blackMarketData");
-			if (Objects_1.ContainsKey("todayRemainTimes"))
+			var blackMarketData = response.GetObject("blackMarketData");
+			if (blackMarketData.ContainsKey("todayRemainTimes"))
 			{
-				refreshtimes = (int)Objects_1.GetNumber("todayRemainTimes");
+				refreshtimes = (int)blackMarketData.GetNumber("todayRemainTimes");
 			}
-			if (Objects_1.ContainsKey("nextRefreshTime"))
+			if (blackMarketData.ContainsKey("nextRefreshTime"))
 			{
-				nextRefreshTime = DateTime.Parse(Objects_1.GetString("nextRefreshTime")).AddHours(8);
+				nextRefreshTime = DateTime.Parse(blackMarketData.GetString("nextRefreshTime")).AddHours(8);
 			}
-			if(Objects_1.ContainsKey("nextRefreshCost"))
+			if(blackMarketData.ContainsKey("nextRefreshCost"))
 			{
-				refreshcost = (int)Objects_1.GetNumber("nextRefreshCost");
+				refreshcost = (int)blackMarketData.GetNumber("nextRefreshCost");
 			}
-			JSONArray array = Objects_1.GetArray("blackMarketItems");
+			JSONArray array = blackMarketData.GetArray("blackMarketItems");
 			foreach (JSONValue element in array)
 			{
 				JSONObject obj = element.Obj;
@@ -1320,11 +1320,11 @@ public class GameConfigurationData{
 		}
 		else if (json.ContainsKey("sellMarketData"))
 		{
-			var jsonobj = json.GetObject("sellMarketData");
-			var jsonarry = jsonobj.GetArray("sellMarketItems");
-			OnSaleRefreshTime = DateTime.Parse (jsonobj.GetString("lastRefreshTime"), CultureInfo.InvariantCulture);
-			saleMarketTime = (int)jsonobj.GetNumber("time");
-			foreach (JSONValue element in jsonarry)
+			var sellMarketData = json.GetObject("sellMarketData");
+			var sellMarketItems = sellMarketData.GetArray("sellMarketItems");
+			OnSaleRefreshTime = DateTime.Parse (sellMarketData.GetString("lastRefreshTime"), CultureInfo.InvariantCulture);
+			saleMarketTime = (int)sellMarketData.GetNumber("time");
+			foreach (JSONValue element in sellMarketItems)
 			{
 				JSONObject obj = element.Obj;
 				var id = string.Empty;
@@ -1408,14 +1408,14 @@ public class GameConfigurationData{
 		public int HasBought = -1;
 		public int Price = 1000;
 		public Wallet.Currency CurrencyType;
-		public BlackMarketItem(string itemName,string nameId, string descId, string type,int Num, int price, Wallet.Currency CT)
+		public BlackMarketItem(string itemName,string nameId, string descId, string type,int amount, int price, Wallet.Currency currency)
 		{
 			ItemName = itemName;
 			DescId = descId;
-			CurrencyType = CT;
+			CurrencyType = currency;
 			Type = type;
 			Price = price;
-			Amount = Num;
+			Amount = amount;
 			NameId = nameId;
 		}
 	}

@@ -29,7 +29,7 @@ public class GameController : Singleton<GameController>
 	public List<CardDefinition> SelectedCards { get; private set; }
 
 	// The cards the player has got and not looked at yet.
-	public List<string> isNew = new List<string>();
+	public List<string> newCardIds = new List<string>();
 
 	public bool MissionCompletedLastRun
 	{

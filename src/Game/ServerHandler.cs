@@ -102,7 +102,7 @@ namespace Boomlagoon.Monsu.GameClient
 			}
 			Answer(answer, () =>
 			{
-				GameController.Instance.isNew.AddRange(newCards);
+				GameController.Instance.newCardIds.AddRange(newCards);
 				callback(newCards, newCards.Count > 0);
 			});
 		}

@@ -79,7 +79,7 @@ namespace Monsu.Tests
 
 			Assert.Equal(luckyPack, bought);
 			Assert.All(luckyPack, id => Assert.Equal(1, GameState.Instance.OwnedCards.GetCardCount(id)));
-			Assert.Equal(luckyPack, GameController.Instance.isNew);
+			Assert.Equal(luckyPack, GameController.Instance.newCardIds);
 		}
 
 		[Fact]

@@ -95,7 +95,7 @@ namespace Monsu.Tests
 				Assert.True(GameState.Instance.OwnedCards.GetCardCount(id) > 0);
 				Assert.NotNull(view.GetCardEntryForIndex(CardDefinitions.GetDefinitionForCardId(id).Index).transform.Find("Level"));
 			}
-			Assert.Empty(GameController.Instance.isNew);
+			Assert.Empty(GameController.Instance.newCardIds);
 			Assert.Equal(CardView.CardViewLayout.Matrix, view.ActiveLayout);
 			Assert.True(Done<TutorialSequenceBuyCards>());
 		}

@@ -27,7 +27,7 @@ public class CardsAcquiredToCollectionSequence : MonoBehaviour
 		foreach (string id in newCards)
 		{
 			CardDefinition def = CardDefinitions.GetDefinitionForCardId(id);
-			GameController.Instance.isNew.Remove(id);
+			GameController.Instance.newCardIds.Remove(id);
 			cardView.RefreshCard(def, true);
 			CardChangesEffect effect = Instantiate(effectPrefab);
 			yield return effect.StartCoroutine(effect.NewSequence(cardView.GetCardEntryForIndex(def.Index)));

@@ -762,7 +762,7 @@ public class CardView : SwitchableView
 		{
 			int count = Singleton<GameController>.Instance.GetOwnedCards().GetCardCount(cardDef.ID);
 			
-			if(Singleton<GameController>.Instance.isNew != null && Singleton<GameController>.Instance.isNew.Contains(cardDef.ID))
+			if(Singleton<GameController>.Instance.newCardIds != null && Singleton<GameController>.Instance.newCardIds.Contains(cardDef.ID))
 			{
 				count = 0;
 			}
