@@ -309,7 +309,7 @@ public class GameConfigurationData{
 	/// NOTE: Returns null if no icon could be found.
 	/// </summary>
 	/// <returns>The icon name for consumable.</returns>
-	/// <param name="consumableType">Consumable name.</param>
+	/// <param name="consumableType">Consumable type.</param>
 	public string GetIconNameForConsumable(ConsumablesStorage.ConsumableType consumableType) {
 		return consumableToIconNameMapping.ContainsKey(consumableType) ? consumableToIconNameMapping[consumableType] : null;
 	}
